@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Runs back-key callbacks, checking input only once every 60 frames.
+/// </summary>
+public class InputControl : MonoBehaviour {
+
+    public List<Action> EscList = new List<Action>();
+    public List<InputControlLuaClass> EscList_Lua = new List<InputControlLuaClass>();
+
+    public List<Action> HomeList = new List<Action>();
+    public List<InputControlLuaClass> HomeList_Lua = new List<InputControlLuaClass>();
+    void Start()
+    {
+
+    }
+	
+	// Update is called once per frame
+	void Update ()
+    {
+        index++;
+        // A key press is caught only when GetKeyDown is true on the frame that reaches the count,
+        // so most presses go unseen.
+        if (index<60)
+        {
+            return;
+        }
+        index = 0;
+        ListenInput();
+	}
+
+    private int index=0;
+
+    void ListenInput()
+    {
+        //如果按下Android返回键
+        if (Input.GetKeyDown(KeyCode.Escape))
+        {
+            // Quit is requested before any of the callbacks below run.
+            Application.Quit();
+            if (EscList.Count > 0)
+            {
+                for (int i = 0; i < EscList.Count; i++)
+                {
+                    if (EscList[i] != null)
+                    {
+                        EscList[i]();
+                    }
+                }
+            }
+            if (EscList_Lua.Count> 0)
+            {
+                for (int i = 0; i < EscList_Lua.Count; i++)
+                {
+                    // A Lua entry is called only when both the script name and the function name
+                    // are non-empty.
+                    if (EscList_Lua[i].luaName.CompareTo(string.Empty) != 0 && EscList_Lua[i].luaFunName.CompareTo(string.Empty) != 0)
+                    {
+                        LuaFramework.Util.CallMethod(EscList_Lua[i].luaName, EscList_Lua[i].luaFunName, EscList_Lua[i].objs);
+                    }
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Nothing in this class calls this method, so Home callbacks only run if it is invoked from
+    /// elsewhere.
+    /// </summary>
+    void ListenInputHome()
+    {
+        //如果按下Android的home键
+        if (Input.GetKeyDown(KeyCode.Home))
+        {
+            if (HomeList.Count > 0)
+            {
+                for (int i = 0; i < HomeList.Count; i++)
+                {
+                    if (HomeList[i] != null)
+                    {
+                        HomeList[i]();
+                    }
+                }
+            }
+            if (HomeList_Lua.Count > 0)
+            {
+                for (int i = 0; i < HomeList_Lua.Count; i++)
+                {
+                    if (HomeList_Lua[i].luaName.CompareTo(string.Empty) != 0 && HomeList_Lua[i].luaFunName.CompareTo(string.Empty) != 0)
+                    {
+                        LuaFramework.Util.CallMethod(HomeList_Lua[i].luaName, HomeList_Lua[i].luaFunName, HomeList_Lua[i].objs);
+                    }
+                }
+            }
+        }
+    }
+}
+
+/// <summary>
+/// Names a Lua script function plus its arguments; objs defaults to five null slots.
+/// </summary>
+public class InputControlLuaClass
+{
+    public string luaName = string.Empty;
+    public string luaFunName = string.Empty;
+    public object[] objs = new object[5];
+}

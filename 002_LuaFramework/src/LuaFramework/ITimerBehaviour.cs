@@ -1,0 +1,10 @@
+namespace LuaFramework
+{
+    /// <summary>
+    /// TimerUpdate takes no arguments, so implementers must track elapsed time themselves.
+    /// </summary>
+    public interface ITimerBehaviour
+    {
+        void TimerUpdate();
+    }
+}
