@@ -52,6 +52,7 @@ namespace LuaFramework {
                     ConsolePanel.transform.FindChild("BG").gameObject.SetActive(false);
                 }
             }
+            AppFacade.Instance.StartUp();   // starts the MVC framework and Lua
         }
     }
 }
