@@ -1,0 +1,55 @@
+// Stand-in for Unity's coroutine types: Coroutine, YieldInstruction, WaitForSeconds(Realtime), WaitForEndOfFrame,
+// WaitForFixedUpdate, CustomYieldInstruction.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class YieldInstruction { }
+
+    /// <summary>A running coroutine: a stack of enumerators (nested IEnumerators run inside their parent).</summary>
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly MonoBehaviour Owner;
+        internal readonly IEnumerator Root;
+        internal readonly string MethodName;
+        internal readonly Stack<IEnumerator> Stack = new Stack<IEnumerator>();
+        internal bool Done;
+        internal object Waiting;       // what the routine last yielded
+        internal int ReadyFrame;       // for null / unknown values: the frame it may resume in
+        internal float ResumeAt;       // for WaitForSeconds (scaled) and WaitForSecondsRealtime (unscaled)
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator root, string methodName)
+        {
+            Owner = owner;
+            Root = root;
+            MethodName = methodName;
+            Stack.Push(root);
+        }
+    }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float Seconds;
+        public WaitForSeconds(float seconds) { Seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+
+    public sealed class WaitForFixedUpdate : YieldInstruction { }
+
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+        public object Current { get { return null; } }
+        public bool MoveNext() { return keepWaiting; }
+        public void Reset() { }
+    }
+
+    public class WaitForSecondsRealtime : CustomYieldInstruction
+    {
+        readonly float until;
+        public WaitForSecondsRealtime(float time) { until = Time.realtimeSinceStartup + time; }
+        public override bool keepWaiting { get { return Time.realtimeSinceStartup < until; } }
+    }
+}
