@@ -10,8 +10,6 @@ namespace UnityEngine
         LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17
     }
 
-    public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
-
     public static class Application
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
@@ -68,20 +66,7 @@ namespace UnityEngine
             get { return currentPlatform == RuntimePlatform.Android || currentPlatform == RuntimePlatform.IPhonePlayer; }
         }
 
-        public static bool isEditor
-        {
-            get
-            {
-                return currentPlatform == RuntimePlatform.WindowsEditor || currentPlatform == RuntimePlatform.OSXEditor ||
-                       currentPlatform == RuntimePlatform.LinuxEditor;
-            }
-        }
-
-        public static bool isPlaying { get { return true; } }
-
         public static int targetFrameRate { get; set; } = -1;
-
-        public static bool runInBackground { get; set; }
 
         /// <summary>Stand-in only: set by Quit(); the host stops its loop on it. FrameLoop.Reset clears it.</summary>
         public static bool QuitRequested { get; private set; }

@@ -77,23 +77,6 @@ namespace UnityEngine
             return all.ToArray();
         }
 
-        public T[] LoadAllAssets<T>() where T : Object { return Array.ConvertAll(LoadAllAssets(typeof(T)), o => (T)o); }
-
-        public bool Contains(string name) { return LoadAssetName(name) != null; }
-
-        string LoadAssetName(string name)
-        {
-            foreach (string f in files)
-                if (string.Equals(Path.GetFileName(f), name, StringComparison.OrdinalIgnoreCase) ||
-                    string.Equals(Path.GetFileNameWithoutExtension(f), name, StringComparison.OrdinalIgnoreCase)) return f;
-            return null;
-        }
-
-        public string[] GetAllAssetNames()
-        {
-            return Array.ConvertAll(files, f => Path.GetRelativePath(folder, f).Replace('\\', '/').ToLowerInvariant());
-        }
-
         Object Get(string file) { return Resources.Cached(assets, file); }
 
         /// <summary>Unloads the bundle; with true the assets loaded from it are destroyed too.</summary>

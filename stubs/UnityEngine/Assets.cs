@@ -1,5 +1,5 @@
 // Stand-in for Unity's asset types: TextAsset, Texture/Texture2D (size from the PNG header), AudioClip (length from
-// the WAV header), Material, Shader, Font, Renderer. Nothing is drawn or played.
+// the WAV header), Material, Font, Renderer. Nothing is drawn or played.
 using System;
 using System.Text;
 
@@ -35,8 +35,6 @@ namespace UnityEngine
         public virtual int height { get; set; }
     }
 
-    public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
-
     public class Texture2D : Texture
     {
         internal byte[] encoded;
@@ -46,8 +44,6 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
         }
-
-        public Texture2D(int width, int height, TextureFormat format, bool mipChain) : this(width, height) { }
 
         /// <summary>Takes the size from a PNG (or JPEG) header; false when the bytes are no image.</summary>
         public bool LoadImage(byte[] data)
@@ -59,8 +55,6 @@ namespace UnityEngine
             encoded = data;
             return true;
         }
-
-        public byte[] EncodeToPNG() { return encoded; }
 
         internal static Texture2D FromBytes(byte[] data, string name)
         {
@@ -140,25 +134,8 @@ namespace UnityEngine
         }
     }
 
-    public class Shader : Object
-    {
-        public static Shader Find(string name) { return new Shader { name = name }; }
-    }
-
     public class Material : Object
     {
-        public Material(Shader shader) { this.shader = shader; }
-
-        public Material(Material source)
-        {
-            shader = source.shader;
-            mainTexture = source.mainTexture;
-            mainTextureScale = source.mainTextureScale;
-            mainTextureOffset = source.mainTextureOffset;
-            color = source.color;
-        }
-
-        public Shader shader { get; set; }
         public Texture mainTexture { get; set; }
         public Vector2 mainTextureScale { get; set; } = Vector2.one;
         public Vector2 mainTextureOffset { get; set; }
@@ -169,7 +146,6 @@ namespace UnityEngine
     {
         public Font() { }
         public Font(string name) { this.name = name; }
-        public bool dynamic { get { return true; } }
     }
 
     /// <summary>A renderer device: keeps its material, draws nothing.</summary>
@@ -190,10 +166,5 @@ namespace UnityEngine
             set { m_Material = value; }
         }
 
-        public Material material
-        {
-            get { return m_Material; }
-            set { m_Material = value; }
-        }
     }
 }

@@ -52,8 +52,6 @@ namespace UnityEngine
 
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
 
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) { return go.GetComponentsInParent<T>(includeInactive); }
-
         public void SendMessage(string methodName) { go.SendMessage(methodName); }
 
         public void SendMessage(string methodName, object value) { go.SendMessage(methodName, value); }
@@ -67,11 +65,6 @@ namespace UnityEngine
         public void BroadcastMessage(string methodName, object parameter) { go.BroadcastMessage(methodName, parameter); }
 
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { go.BroadcastMessage(methodName, parameter, options); }
-
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            go.SendMessageUpwards(methodName, value, options);
-        }
 
         internal override void DestroyNow() { FrameLoop.DestroyComponent(this); }
     }

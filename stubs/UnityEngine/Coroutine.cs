@@ -17,7 +17,7 @@ namespace UnityEngine
         internal bool Done;
         internal object Waiting;       // what the routine last yielded
         internal int ReadyFrame;       // for null / unknown values: the frame it may resume in
-        internal float ResumeAt;       // for WaitForSeconds (scaled) and WaitForSecondsRealtime (unscaled)
+        internal double ResumeAt;      // for WaitForSeconds: scaled time
 
         internal Coroutine(MonoBehaviour owner, IEnumerator root, string methodName)
         {
@@ -48,8 +48,8 @@ namespace UnityEngine
 
     public class WaitForSecondsRealtime : CustomYieldInstruction
     {
-        readonly float until;
-        public WaitForSecondsRealtime(float time) { until = Time.realtimeSinceStartup + time; }
-        public override bool keepWaiting { get { return Time.realtimeSinceStartup < until; } }
+        readonly double until;
+        public WaitForSecondsRealtime(float time) { until = Time.UnscaledNow + Time.Seconds(time); }
+        public override bool keepWaiting { get { return Time.UnscaledNow + 1e-9 < until; } }
     }
 }

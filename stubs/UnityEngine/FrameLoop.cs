@@ -15,7 +15,7 @@ namespace UnityEngine
         {
             public MonoBehaviour Owner;
             public string Method;
-            public float Due, Rate;
+            public double Due, Rate;
             public bool Cancelled;
         }
 
@@ -23,7 +23,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
-        static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
+        static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
         static readonly Stopwatch wall = Stopwatch.StartNew();
         static double lastStepWall;
         static int pendingIo;
@@ -80,17 +80,17 @@ namespace UnityEngine
 
         public static void RunSeconds(float seconds)
         {
-            Run((int)Math.Ceiling(seconds / FrameTime - 1e-4));
+            Run((int)Math.Ceiling(Time.Seconds(seconds) / Time.Seconds(FrameTime) - 1e-6));
         }
 
         /// <summary>Steps until done() is true (checked before each frame) or maxSeconds of unscaled time passed.</summary>
         public static bool RunUntil(Func<bool> done, float maxSeconds)
         {
-            float start = Time.unscaledTime;
+            double end = Time.UnscaledNow + Time.Seconds(maxSeconds) - 1e-9;
             while (true)
             {
                 if (done()) return true;
-                if (Time.unscaledTime - start >= maxSeconds - 1e-5f) return false;
+                if (Time.UnscaledNow >= end) return false;
                 Step();
             }
         }
@@ -186,7 +186,7 @@ namespace UnityEngine
                 Debug.LogError("Destroying assets is not permitted to avoid data loss.");
                 return;
             }
-            destroys.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
+            destroys.Add(new KeyValuePair<Object, double>(obj, Time.Now + Time.Seconds(t)));
         }
 
         static bool IsAsset(Object obj)
@@ -201,7 +201,7 @@ namespace UnityEngine
             {
                 List<Object> due = new List<Object>();
                 for (int i = 0; i < destroys.Count; i++)
-                    if (destroys[i].Value <= Time.time) { due.Add(destroys[i].Key); destroys.RemoveAt(i--); }
+                    if (destroys[i].Value <= Time.Now + 1e-9) { due.Add(destroys[i].Key); destroys.RemoveAt(i--); }
                 if (due.Count == 0) break;
                 foreach (Object o in due) if (!o.destroyed) o.DestroyNow();
             }
@@ -291,7 +291,11 @@ namespace UnityEngine
                 if (!more)
                 {
                     co.Stack.Pop();
-                    if (co.Stack.Count == 0) co.Done = true;
+                    if (co.Stack.Count == 0)
+                    {
+                        co.Done = true;
+                        ResumeWaiters(co);
+                    }
                     continue;
                 }
                 object y = top.Current;
@@ -304,9 +308,16 @@ namespace UnityEngine
                 co.Waiting = y;
                 co.ReadyFrame = Time.frameCount + 1;
                 WaitForSeconds w = y as WaitForSeconds;
-                if (w != null) co.ResumeAt = Time.time + w.Seconds;
+                if (w != null) co.ResumeAt = Time.Now + Time.Seconds(w.Seconds);
                 return;
             }
+        }
+
+        /// <summary>A coroutine that yielded another one goes on as soon as that one ends.</summary>
+        static void ResumeWaiters(Coroutine finished)
+        {
+            foreach (Coroutine co in coroutines.ToArray())
+                if (!co.Done && co.Waiting == (object)finished && Time.frameCount >= co.ReadyFrame) Advance(co);
         }
 
         static void ResumeCoroutines(bool endOfFrame)
@@ -319,7 +330,7 @@ namespace UnityEngine
                 if (!eof)
                 {
                     if (Time.frameCount < co.ReadyFrame) continue;
-                    if (co.Waiting is WaitForSeconds && Time.time < co.ResumeAt) continue;
+                    if (co.Waiting is WaitForSeconds && Time.Now + 1e-9 < co.ResumeAt) continue;
                     Coroutine other = co.Waiting as Coroutine;
                     if (other != null && !other.Done) continue;
                 }
@@ -332,7 +343,7 @@ namespace UnityEngine
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float time, float rate)
         {
-            invokes.Add(new InvokeEntry { Owner = owner, Method = method, Due = Time.time + time, Rate = rate });
+            invokes.Add(new InvokeEntry { Owner = owner, Method = method, Due = Time.Now + Time.Seconds(time), Rate = rate > 0f ? Time.Seconds(rate) : -1 });
         }
 
         internal static void CancelInvokes(MonoBehaviour owner, string method)
@@ -353,7 +364,7 @@ namespace UnityEngine
         {
             foreach (InvokeEntry e in invokes.ToArray())
             {
-                for (int n = 0; n < 100 && !e.Cancelled && e.Due <= Time.time; n++)
+                for (int n = 0; n < 100 && !e.Cancelled && e.Due <= Time.Now + 1e-9; n++)
                 {
                     if (e.Owner.destroyed) { e.Cancelled = true; break; }
                     if (e.Rate > 0f) e.Due += e.Rate; else e.Cancelled = true;

@@ -35,11 +35,6 @@ namespace UnityEngine
         static Touch[] current = new Touch[0];
 
         public static Vector3 mousePosition { get; set; }
-        public static bool multiTouchEnabled { get; set; } = true;
-        public static bool simulateMouseWithTouches { get; set; } = true;
-        public static bool touchSupported { get { return Application.isMobilePlatform; } }
-        public static bool mousePresent { get { return true; } }
-
         /// <summary>Stand-in only: presses or releases a key.</summary>
         public static void SetKey(KeyCode key, bool pressed)
         {
@@ -58,12 +53,6 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) { return held.Contains(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonDown(int button) { return down.Contains(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonUp(int button) { return up.Contains(KeyCode.Mouse0 + button); }
-        public static bool anyKey { get { return held.Count > 0; } }
-        public static bool anyKeyDown { get { return down.Count > 0; } }
-
-        /// <summary>No axes are set up here: always 0.</summary>
-        public static float GetAxis(string axisName) { return 0f; }
-
         public static int touchCount { get { return current.Length; } }
         public static Touch[] touches { get { return (Touch[])current.Clone(); } }
         public static Touch GetTouch(int index) { return current[index]; }

@@ -1,6 +1,5 @@
 // Stand-in for Unity's UnityEngine.Object: name, instance id, "destroyed object == null", Destroy/Instantiate.
 using System;
-using System.Collections.Generic;
 using System.Threading;
 
 namespace UnityEngine
@@ -63,31 +62,14 @@ namespace UnityEngine
 
         internal virtual void DestroyNow() { destroyed = true; }
 
-        public static void DontDestroyOnLoad(Object target) { }
-
         public static Object Instantiate(Object original)
         {
-            return Prefab.Clone(original, null, false, null, null);
+            return Prefab.Clone(original, null);
         }
 
         public static Object Instantiate(Object original, Transform parent)
         {
-            return Prefab.Clone(original, parent, false, null, null);
-        }
-
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
-        {
-            return Prefab.Clone(original, parent, instantiateInWorldSpace, null, null);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Prefab.Clone(original, null, true, position, rotation);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-        {
-            return Prefab.Clone(original, parent, true, position, rotation);
+            return Prefab.Clone(original, parent);
         }
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
@@ -95,27 +77,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
             return (T)Instantiate((Object)original, parent);
-        }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            foreach (GameObject go in FrameLoop.SceneObjects())
-                if (go.activeInHierarchy)
-                    foreach (Component c in go.components)
-                        if (type.IsInstanceOfType(c) && !(c is Behaviour b && !b.enabled)) return c;
-            return null;
-        }
-
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            List<Object> found = new List<Object>();
-            foreach (GameObject go in FrameLoop.SceneObjects())
-                if (go.activeInHierarchy)
-                    foreach (Component c in go.components)
-                        if (type.IsInstanceOfType(c)) found.Add(c);
-            return found.ToArray();
         }
 
         /// <summary>The copy of an asset that Instantiate makes for plain assets (not GameObjects or components).</summary>

@@ -25,7 +25,6 @@ namespace UnityEngine
     {
         public Collider collider { get; internal set; }
         public Vector3 point { get; internal set; }
-        public Vector3 normal { get; internal set; }
         public float distance { get; internal set; }
         public Transform transform { get { return collider == null ? null : collider.transform; } }
     }
@@ -42,20 +41,18 @@ namespace UnityEngine
         }
 
         /// <summary>Distance along the ray to this collider's surface, or false when the ray misses it.</summary>
-        internal virtual bool Intersect(Ray ray, out float distance, out Vector3 normal)
+        internal virtual bool Intersect(Ray ray, out float distance)
         {
             distance = 0f;
-            normal = Vector3.zero;
             return false;
         }
 
         public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
             float d;
-            Vector3 n;
             hitInfo = new RaycastHit();
-            if (!Intersect(ray, out d, out n) || d > maxDistance) return false;
-            hitInfo = new RaycastHit { collider = this, distance = d, point = ray.GetPoint(d), normal = n };
+            if (!Intersect(ray, out d) || d > maxDistance) return false;
+            hitInfo = new RaycastHit { collider = this, distance = d, point = ray.GetPoint(d) };
             return true;
         }
     }
@@ -66,15 +63,13 @@ namespace UnityEngine
         public Vector3 size = Vector3.one;
 
         /// <summary>Slab test in the object's local space; the ray parameter is the same in world space.</summary>
-        internal override bool Intersect(Ray ray, out float distance, out Vector3 normal)
+        internal override bool Intersect(Ray ray, out float distance)
         {
             Transform t = transform;
             Vector3 o = t.InverseTransformPoint(ray.origin), d = t.InverseTransformVector(ray.direction);
             Vector3 min = center - size * 0.5f, max = center + size * 0.5f;
             float near = float.NegativeInfinity, far = float.PositiveInfinity;
-            int axis = 0;
             distance = 0f;
-            normal = Vector3.zero;
             for (int i = 0; i < 3; i++)
             {
                 if (Math.Abs(d[i]) < 1e-12f)
@@ -84,15 +79,12 @@ namespace UnityEngine
                 }
                 float t1 = (min[i] - o[i]) / d[i], t2 = (max[i] - o[i]) / d[i];
                 if (t1 > t2) { float s = t1; t1 = t2; t2 = s; }
-                if (t1 > near) { near = t1; axis = i; }
+                if (t1 > near) near = t1;
                 if (t2 < far) far = t2;
                 if (near > far) return false;
             }
             if (near < 0f) return false;   // parallel to every axis, or starting inside: Unity reports no hit
             distance = near;
-            Vector3 local = Vector3.zero;
-            local[axis] = d[axis] > 0 ? -1f : 1f;
-            normal = t.TransformDirection(local);
             return true;
         }
     }

@@ -299,7 +299,9 @@ namespace UnityEngine
 
         // ---------------- Instantiate ----------------
 
-        internal static Object Clone(Object original, Transform parent, bool worldSpace, Vector3? position, Quaternion? rotation)
+        /// <summary>Instantiate: without a parent the clone takes the original's world position and rotation; with one it
+        /// keeps the original's local values under that parent.</summary>
+        internal static Object Clone(Object original, Transform parent)
         {
             if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject srcGo = original as GameObject;
@@ -316,15 +318,11 @@ namespace UnityEngine
                 copy = CopyTree(srcGo, map, pairs);
                 copy.name = srcGo.name + "(Clone)";
                 Transform st = srcGo.transform, ct = copy.transform;
-                if (parent != null && !worldSpace && position == null)
-                {
-                    ct.SetParent(parent, false);
-                }
+                if (parent != null) ct.SetParent(parent, false);
                 else
                 {
-                    ct.position = position ?? st.position;
-                    ct.rotation = rotation ?? st.rotation;
-                    if (parent != null) ct.SetParent(parent, true);
+                    ct.position = st.position;
+                    ct.rotation = st.rotation;
                 }
                 foreach (KeyValuePair<Component, Component> p in pairs) CopyFields(p.Key, p.Value, map);
             }

@@ -31,23 +31,6 @@ namespace UnityEngine
             return null;
         }
 
-        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
-
-        public static Object[] LoadAll(string path, Type systemTypeInstance)
-        {
-            List<Object> found = new List<Object>();
-            string dirPath = AssetFiles.ResolveDirectory(Application.dataPath + "/Resources", path);
-            if (dirPath == null) return found.ToArray();
-            foreach (string f in AssetFiles.Sorted(Directory.GetFiles(dirPath, "*", SearchOption.AllDirectories)))
-                if (systemTypeInstance.IsAssignableFrom(AssetFiles.AssetType(f))) found.Add(Cached(cache, f));
-            return found.ToArray();
-        }
-
-        public static T[] LoadAll<T>(string path) where T : Object
-        {
-            return Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o);
-        }
-
         internal static Object Cached(Dictionary<string, Object> store, string file)
         {
             Object asset;
@@ -68,8 +51,6 @@ namespace UnityEngine
             foreach (KeyValuePair<string, Object> kv in new List<KeyValuePair<string, Object>>(cache))
                 if (kv.Value == (object)assetToUnload) cache.Remove(kv.Key);
         }
-
-        public static void UnloadUnusedAssets() { }
 
         internal static void Reset() { cache.Clear(); }
     }

@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1280;
         public static int height { get; set; } = 720;
-        public static float dpi { get; set; } = 96f;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
 
         internal static void Reset()

@@ -5,36 +5,38 @@ namespace UnityEngine
     {
         static float scale = 1f;
 
-        public static float time { get; internal set; }
+        // Kept in double so that many small frames add up without drift.
+        internal static double Now, UnscaledNow;
+
+        public static float time { get { return (float)Now; } }
         public static float deltaTime { get; internal set; }
-        public static float unscaledTime { get; internal set; }
+        public static float unscaledTime { get { return (float)UnscaledNow; } }
         public static float unscaledDeltaTime { get; internal set; }
         public static float realtimeSinceStartup { get { return unscaledTime; } }
-        public static float timeSinceLevelLoad { get { return time; } }
-        public static float smoothDeltaTime { get { return deltaTime; } }
         public static int frameCount { get; internal set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float maximumDeltaTime { get; set; } = 0.3333333f;
-
         public static float timeScale
         {
             get { return scale; }
             set { scale = value < 0f ? 0f : value; }
         }
 
+        /// <summary>A duration in float seconds as the decimal value it was written as (0.1f -> 0.1).</summary>
+        internal static double Seconds(float f) { return (double)(decimal)f; }
+
         internal static void Advance(float frame)
         {
             frameCount++;
             unscaledDeltaTime = frame;
-            unscaledTime += frame;
+            UnscaledNow += Seconds(frame);
             deltaTime = frame * scale;
-            time += deltaTime;
+            Now += Seconds(frame) * scale;
         }
 
         internal static void Reset()
         {
             scale = 1f;
-            time = deltaTime = unscaledTime = unscaledDeltaTime = 0f;
+            Now = UnscaledNow = 0;
+            deltaTime = unscaledDeltaTime = 0f;
             frameCount = 0;
         }
     }

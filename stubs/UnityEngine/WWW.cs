@@ -26,12 +26,6 @@ namespace UnityEngine
             fields.Add(new Field { Name = fieldName, Data = Encoding.UTF8.GetBytes(value ?? "") });
         }
 
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-
-        public void AddBinaryData(string fieldName, byte[] contents) { AddBinaryData(fieldName, contents, null, null); }
-
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName) { AddBinaryData(fieldName, contents, fileName, null); }
-
         public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
         {
             fields.Add(new Field
@@ -98,7 +92,6 @@ namespace UnityEngine
         byte[] body;
         string failure;
         Texture2D tex;
-        Dictionary<string, string> respHeaders = new Dictionary<string, string>();
 
         public WWW(string url) : this(url, null, null) { }
 
@@ -121,10 +114,6 @@ namespace UnityEngine
         public string url { get; private set; }
 
         public bool isDone { get { return done; } }
-
-        public float progress { get { return done ? 1f : 0f; } }
-
-        public float uploadProgress { get { return done ? 1f : 0f; } }
 
         public override bool keepWaiting { get { return !done; } }
 
@@ -152,12 +141,6 @@ namespace UnityEngine
                 return tex;
             }
         }
-
-        public Dictionary<string, string> responseHeaders { get { return done ? respHeaders : new Dictionary<string, string>(); } }
-
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? "").Replace("%20", "+"); }
-
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString((s ?? "").Replace("+", " ")); }
 
         public void Dispose() { }
 
@@ -198,9 +181,6 @@ namespace UnityEngine
                 using (HttpResponseMessage response = await client.SendAsync(request).ConfigureAwait(false))
                 {
                     body = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
-                    respHeaders["STATUS"] = "HTTP/" + response.Version + " " + (int)response.StatusCode + " " + response.ReasonPhrase;
-                    foreach (var h in response.Headers) respHeaders[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
-                    foreach (var h in response.Content.Headers) respHeaders[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
                     if ((int)response.StatusCode >= 400) failure = (int)response.StatusCode + " " + response.ReasonPhrase;
                 }
             }
