@@ -19,7 +19,6 @@ namespace UnityEngine
         static RuntimePlatform currentPlatform = DefaultPlatform;
 
         public static event LogCallback logMessageReceived;
-        public static event LogCallback logMessageReceivedThreaded;
 
         /// <summary>The data root (the repo's gamedata/). Until SetDataRoot is called: the nearest "gamedata" folder
         /// above the program or the working directory.</summary>
@@ -86,14 +85,6 @@ namespace UnityEngine
         internal static void Raise(string condition, string trace, LogType type)
         {
             LogCallback h = logMessageReceived;
-            if (h == null) return;
-            try { h(condition, trace, type); }
-            catch (Exception e) { Console.WriteLine("Exception in a log callback: " + e); }
-        }
-
-        internal static void RaiseThreaded(string condition, string trace, LogType type)
-        {
-            LogCallback h = logMessageReceivedThreaded;
             if (h == null) return;
             try { h(condition, trace, type); }
             catch (Exception e) { Console.WriteLine("Exception in a log callback: " + e); }

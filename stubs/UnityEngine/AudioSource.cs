@@ -8,10 +8,8 @@ namespace UnityEngine
         public AudioClip clip;
         public bool loop;
         public bool mute;
-        public bool playOnAwake = true;
-        public float pitch = 1f;
         bool playing;
-        float startedAt, offset;
+        float startedAt, playedBefore;
 
         public float volume
         {
@@ -19,22 +17,17 @@ namespace UnityEngine
             set { m_Volume = Mathf.Clamp01(value); }
         }
 
-        /// <summary>Seconds into the clip.</summary>
-        public float time
-        {
-            get { return playing ? offset + (Time.time - startedAt) : offset; }
-            set { offset = value; startedAt = Time.time; }
-        }
+        float Played { get { return playedBefore + (playing ? Time.time - startedAt : 0f); } }
 
         public bool isPlaying
         {
-            get { return playing && clip != null && (loop || time < clip.length); }
+            get { return playing && clip != null && (loop || Played < clip.length); }
         }
 
         public void Play()
         {
             Debug.Log("AudioSource.Play " + (clip == null ? "(no clip)" : clip.name) + " on " + name);
-            offset = 0f;
+            playedBefore = 0f;
             startedAt = Time.time;
             playing = clip != null;
         }
@@ -42,28 +35,14 @@ namespace UnityEngine
         public void Stop()
         {
             playing = false;
-            offset = 0f;
+            playedBefore = 0f;
         }
 
         public void Pause()
         {
             if (!playing) return;
-            offset = time;
+            playedBefore = Played;
             playing = false;
-        }
-
-        public void UnPause()
-        {
-            if (playing || clip == null) return;
-            startedAt = Time.time;
-            playing = true;
-        }
-
-        public void PlayOneShot(AudioClip oneShot) { PlayOneShot(oneShot, 1f); }
-
-        public void PlayOneShot(AudioClip oneShot, float volumeScale)
-        {
-            Debug.Log("AudioSource.PlayOneShot " + (oneShot == null ? "(no clip)" : oneShot.name) + " on " + name);
         }
     }
 }

@@ -30,25 +30,11 @@ namespace UnityEngine
 
         public T GetComponent<T>() { return go.GetComponent<T>(); }
 
-        public Component GetComponent(string type) { return go.GetComponent(type); }
-
-        public Component[] GetComponents(Type type) { return go.GetComponents(type); }
-
-        public T[] GetComponents<T>() { return go.GetComponents<T>(); }
-
-        public Component GetComponentInChildren(Type t) { return go.GetComponentInChildren(t); }
-
         public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
-
-        public T GetComponentInChildren<T>(bool includeInactive) { return go.GetComponentInChildren<T>(includeInactive); }
 
         public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(); }
 
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
-
-        public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) { return go.GetComponentsInChildren(t, includeInactive); }
-
-        public Component GetComponentInParent(Type t) { return go.GetComponentInParent(t); }
 
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
 

@@ -12,18 +12,16 @@ namespace UnityEngine
     {
         internal readonly MonoBehaviour Owner;
         internal readonly IEnumerator Root;
-        internal readonly string MethodName;
         internal readonly Stack<IEnumerator> Stack = new Stack<IEnumerator>();
         internal bool Done;
         internal object Waiting;       // what the routine last yielded
         internal int ReadyFrame;       // for null / unknown values: the frame it may resume in
         internal double ResumeAt;      // for WaitForSeconds: scaled time
 
-        internal Coroutine(MonoBehaviour owner, IEnumerator root, string methodName)
+        internal Coroutine(MonoBehaviour owner, IEnumerator root)
         {
             Owner = owner;
             Root = root;
-            MethodName = methodName;
             Stack.Push(root);
         }
     }

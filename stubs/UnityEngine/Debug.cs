@@ -33,8 +33,7 @@ namespace UnityEngine
         static void Emit(LogType type, string condition, string trace)
         {
             string prefix = type == LogType.Log ? "" : type + ": ";
-            Console.WriteLine(prefix + condition);
-            Application.RaiseThreaded(condition, trace, type);
+            Console.WriteLine(prefix + condition + (type == LogType.Exception ? "\n" + trace : ""));
             if (mainThread != null && Thread.CurrentThread != mainThread)
                 fromOtherThreads.Enqueue(new Entry { Condition = condition, Trace = trace, Type = type });
             else

@@ -69,21 +69,6 @@ namespace UnityEngine
             return true;
         }
 
-        /// <summary>Calls the named method (0 or 1 argument) and returns what it returned.</summary>
-        internal static object CallForResult(MonoBehaviour mb, string name, object value)
-        {
-            foreach (MethodInfo m in Lookup(mb.GetType(), name))
-            {
-                int n = m.GetParameters().Length;
-                if (n == 0 && value == null || n == 1)
-                {
-                    try { return m.Invoke(mb, n == 1 ? new[] { value } : null); }
-                    catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); return null; }
-                }
-            }
-            return null;
-        }
-
         static void Invoke(MonoBehaviour mb, MethodInfo m, object[] args)
         {
             object result;
@@ -91,7 +76,7 @@ namespace UnityEngine
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); return; }
             catch (Exception e) { Debug.LogException(e); return; }
             IEnumerator routine = result as IEnumerator;
-            if (routine != null && mb.gameObject != null && mb.gameObject.Live) FrameLoop.StartCoroutine(mb, routine, m.Name);
+            if (routine != null && mb.gameObject != null && mb.gameObject.Live) FrameLoop.StartCoroutine(mb, routine);
         }
     }
 }

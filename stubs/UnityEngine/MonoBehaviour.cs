@@ -7,8 +7,6 @@ namespace UnityEngine
     {
         internal bool awoken, onEnabled, started, registered;
 
-        public bool useGUILayout = true;
-
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             if (routine == null) return null;
@@ -17,28 +15,12 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
                 return null;
             }
-            return FrameLoop.StartCoroutine(this, routine, null);
-        }
-
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
-
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            IEnumerator routine = Messages.CallForResult(this, methodName, value) as IEnumerator;
-            if (routine == null)
-            {
-                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
-                return null;
-            }
-            if (go == null || !go.Live) return null;
-            return FrameLoop.StartCoroutine(this, routine, methodName);
+            return FrameLoop.StartCoroutine(this, routine);
         }
 
         public void StopCoroutine(IEnumerator routine) { FrameLoop.StopCoroutines(this, c => c.Root == routine); }
 
         public void StopCoroutine(Coroutine routine) { FrameLoop.StopCoroutines(this, c => c == routine); }
-
-        public void StopCoroutine(string methodName) { FrameLoop.StopCoroutines(this, c => c.MethodName == methodName); }
 
         public void StopAllCoroutines() { FrameLoop.StopCoroutines(this, c => true); }
 
@@ -58,10 +40,6 @@ namespace UnityEngine
 
         public void CancelInvoke(string methodName) { FrameLoop.CancelInvokes(this, methodName ?? ""); }
 
-        public bool IsInvoking() { return FrameLoop.IsInvoking(this, null); }
-
         public bool IsInvoking(string methodName) { return FrameLoop.IsInvoking(this, methodName ?? ""); }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 }

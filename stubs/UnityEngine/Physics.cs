@@ -32,7 +32,6 @@ namespace UnityEngine
     public class Collider : Component
     {
         [SerializeField] bool m_Enabled = true;
-        public bool isTrigger;
 
         public bool enabled
         {
