@@ -1,0 +1,45 @@
+// Stand-in for Unity's MonoBehaviour: script lifecycle state, coroutines and Invoke by method name.
+using System.Collections;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool awoken, onEnabled, started, registered;
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            if (routine == null) return null;
+            if (go == null || !go.Live)
+            {
+                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                return null;
+            }
+            return FrameLoop.StartCoroutine(this, routine);
+        }
+
+        public void StopCoroutine(IEnumerator routine) { FrameLoop.StopCoroutines(this, c => c.Root == routine); }
+
+        public void StopCoroutine(Coroutine routine) { FrameLoop.StopCoroutines(this, c => c == routine); }
+
+        public void StopAllCoroutines() { FrameLoop.StopCoroutines(this, c => true); }
+
+        public void Invoke(string methodName, float time) { FrameLoop.AddInvoke(this, methodName, time, -1f); }
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            if (repeatRate <= 0f)
+            {
+                Debug.LogError("InvokeRepeating: repeatRate must be > 0 (" + methodName + ")");
+                return;
+            }
+            FrameLoop.AddInvoke(this, methodName, time, repeatRate);
+        }
+
+        public void CancelInvoke() { FrameLoop.CancelInvokes(this, null); }
+
+        public void CancelInvoke(string methodName) { FrameLoop.CancelInvokes(this, methodName ?? ""); }
+
+        public bool IsInvoking(string methodName) { return FrameLoop.IsInvoking(this, methodName ?? ""); }
+    }
+}

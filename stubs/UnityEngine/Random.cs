@@ -1,0 +1,21 @@
+// Stand-in for Unity's Random: a seedable generator (InitState), reset by FrameLoop.Reset to seed 0.
+using System;
+
+namespace UnityEngine
+{
+    public static class Random
+    {
+        static System.Random rng = new System.Random(0);
+
+        public static void InitState(int seed) { rng = new System.Random(seed); }
+
+        /// <summary>min inclusive, max exclusive; min when the range is empty.</summary>
+        public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
+
+        /// <summary>Both ends inclusive.</summary>
+        public static float Range(float min, float max) { return min + (max - min) * value; }
+
+        public static float value { get { return (float)(rng.Next(0, 16777217) / 16777216.0); } }
+
+    }
+}
