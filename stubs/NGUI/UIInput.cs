@@ -1,0 +1,30 @@
+// Stand-in for NGUI's UIInput: a text field's value. Setting a different value shows it on the label and
+// runs onChange. There is no keyboard: the caret stays at the end of the text.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIInput : MonoBehaviour
+{
+    public UILabel label;
+    public List<EventDelegate> onChange = new List<EventDelegate>();
+    [SerializeField] string mValue = string.Empty;
+
+    public string value
+    {
+        get { return mValue; }
+        set
+        {
+            string v = value ?? string.Empty;
+            if (v == mValue) return;
+            mValue = v;
+            UILabel shown = label != null ? label : GetComponent<UILabel>();
+            if (shown != null) shown.text = v;
+            EventDelegate.Execute(onChange);
+        }
+    }
+
+    public int cursorPosition
+    {
+        get { return mValue.Length; }
+    }
+}
