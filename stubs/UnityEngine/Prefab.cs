@@ -17,12 +17,14 @@ namespace UnityEngine
     {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        /// <summary>A parsed value: a string (quoted or a bare word), an @reference, or a [list].</summary>
+        /// <summary>A parsed value: a string (quoted or a bare word), an @reference, a [list], or a {key=value ...}
+        /// object (a plain class such as an EventDelegate, built and given those fields).</summary>
         sealed class Value
         {
             public string Text;
             public bool IsRef;
             public List<Value> Items;
+            public List<KeyValuePair<string, Value>> Fields;
         }
 
         // ---------------- loading ----------------
@@ -146,7 +148,11 @@ namespace UnityEngine
             if (v.IsRef)
             {
                 GameObject go;
-                if (!objects.TryGetValue(v.Text, out go)) throw new FormatException("no object at @" + v.Text);
+                string path = v.Text, typeName = null;
+                int colon = path.IndexOf(':');
+                if (colon >= 0) { typeName = path.Substring(colon + 1); path = path.Substring(0, colon); }
+                if (!objects.TryGetValue(path, out go)) throw new FormatException("no object at @" + path);
+                if (typeName != null) t = ComponentTypes.Find(typeName) ?? throw new FormatException("no Component type named '" + typeName + "'");
                 if (t.IsAssignableFrom(typeof(GameObject))) return go;
                 if (t == typeof(Transform)) return go.transform;
                 Component c = go.GetComponent(t);
@@ -164,6 +170,12 @@ namespace UnityEngine
                     if (t.IsArray) list[i] = item; else list.Add(item);
                 }
                 return list;
+            }
+            if (v.Fields != null)
+            {
+                object instance = Activator.CreateInstance(t, true);
+                foreach (KeyValuePair<string, Value> kv in v.Fields) Apply(instance, kv.Key, kv.Value, objects);
+                return instance;
             }
             string s = v.Text;
             if (t == typeof(string) || t == typeof(object)) return s;
@@ -201,8 +213,8 @@ namespace UnityEngine
                 char c = s[i];
                 if (quoted) { if (c == '\\') i++; else if (c == '"') quoted = false; }
                 else if (c == '"') quoted = true;
-                else if (c == '[') depth++;
-                else if (c == ']') depth--;
+                else if (c == '[' || c == '{') depth++;
+                else if (c == ']' || c == '}') depth--;
                 else if (c == sep && depth == 0) { parts.Add(s.Substring(start, i - start)); start = i + 1; }
             }
             parts.Add(s.Substring(start));
@@ -217,6 +229,12 @@ namespace UnityEngine
             int start = i;
             while (i < section.Length && !char.IsWhiteSpace(section[i])) i++;
             typeName = section.Substring(start, i - start);
+            ReadPairs(section, ref i, pairs);
+            return pairs;
+        }
+
+        static void ReadPairs(string section, ref int i, List<KeyValuePair<string, Value>> pairs)
+        {
             while (true)
             {
                 SkipSpace(section, ref i);
@@ -227,7 +245,6 @@ namespace UnityEngine
                 i = eq + 1;
                 pairs.Add(new KeyValuePair<string, Value>(key, ReadValue(section, ref i)));
             }
-            return pairs;
         }
 
         static void SkipSpace(string s, ref int i)
@@ -249,7 +266,7 @@ namespace UnityEngine
                 i++;
                 return new Value { Text = sb.ToString() };
             }
-            if (i < s.Length && s[i] == '[')
+            if (i < s.Length && (s[i] == '[' || s[i] == '{'))
             {
                 int depth = 0, start = i;
                 bool quoted = false;
@@ -258,13 +275,17 @@ namespace UnityEngine
                     char c = s[i];
                     if (quoted) { if (c == '\\') i++; else if (c == '"') quoted = false; }
                     else if (c == '"') quoted = true;
-                    else if (c == '[') depth++;
-                    else if (c == ']' && --depth == 0) break;
+                    else if (c == '[' || c == '{') depth++;
+                    else if ((c == ']' || c == '}') && --depth == 0) break;
                 }
                 if (i >= s.Length) throw new FormatException("unterminated list");
                 string inner = s.Substring(start + 1, i - start - 1);
                 i++;
-                return new Value { Items = ParseItems(inner) };
+                if (s[start] == '[') return new Value { Items = ParseItems(inner) };
+                List<KeyValuePair<string, Value>> fields = new List<KeyValuePair<string, Value>>();
+                int at = 0;
+                ReadPairs(inner, ref at, fields);
+                return new Value { Fields = fields };
             }
             int from = i;
             while (i < s.Length && !char.IsWhiteSpace(s[i])) i++;
