@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using NUnit.Framework.Internal;
+using NUnit.Framework.Interfaces;
 
 namespace NUnit.Framework.Api
 {

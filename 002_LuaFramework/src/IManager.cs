@@ -1,0 +1,5 @@
+/// <summary>
+/// Marks a manager component.
+/// </summary>
+public interface IManager {
+}
