@@ -29,6 +29,7 @@ public class InputControl : MonoBehaviour {
         }
         index = 0;
         ListenInput();
+        ListenInputHome();
 	}
 
     private int index=0;
@@ -65,8 +66,7 @@ public class InputControl : MonoBehaviour {
         }
     }
     /// <summary>
-    /// Nothing in this class calls this method, so Home callbacks only run if it is invoked from
-    /// elsewhere.
+    /// Checked on the same frames as the back key.
     /// </summary>
     void ListenInputHome()
     {

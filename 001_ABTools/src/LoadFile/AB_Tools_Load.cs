@@ -20,7 +20,7 @@ namespace AB_Tools.LoadFile
             {
                 mChange = mloadObject[fileName];
                 mChange.UsedIndex++;
-                return mChange.mABCtrl;
+                return mChange.mABCtrl.mainAsset;
             }
 
             persistentDataPath = Application.persistentDataPath + "/Download/" + fileName;
@@ -41,11 +41,13 @@ namespace AB_Tools.LoadFile
 
         private static void Destory(string fileName)
         {
-            // Unknown names are ignored.
+            // Unknown names are ignored. The entry goes with its last use, so a later load opens the
+            // bundle again.
             if (mloadObject.ContainsKey(fileName))
             {
                 UsedABData mChange = mloadObject[fileName];
                 mChange.Clear();
+                if (mChange.UsedIndex == 0) mloadObject.Remove(fileName);
             }
         }
 

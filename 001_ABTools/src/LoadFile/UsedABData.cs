@@ -6,7 +6,8 @@ namespace AB_Tools.LoadFile {
         public AssetBundle mABCtrl = null;
 
         /// <summary>
-        /// Drops one use. Only the last user also unloads assets loaded from the bundle.
+        /// Drops one use. The last user unloads the bundle with the assets loaded from it; the others
+        /// leave it loaded for the users that remain.
         /// </summary>
         public void Clear() {
             if (UsedIndex <= 1) {
@@ -15,8 +16,6 @@ namespace AB_Tools.LoadFile {
                 UsedIndex = 0;
             }
             else {
-                if (mABCtrl != null)
-                    mABCtrl.Unload(false);
                 UsedIndex--;
             }
         }

@@ -23,10 +23,10 @@ namespace LuaFramework
         /// <param name="bundleName"></param>
         public void AddBundle(string bundleName)
         {
-            // Looked up by lowercased name under Util.DataPath. A missing file or failed load is
-            // skipped without notice.
+            // Looked up by lowercased name under Util.DataPath (a bundle file, or a folder bundle). A
+            // missing bundle or failed load is skipped without notice.
             string bundlePath = Util.DataPath + bundleName.ToLower();
-            if (File.Exists(bundlePath))
+            if (File.Exists(bundlePath) || Directory.Exists(bundlePath))
             {
                 var bundle = AssetBundle.LoadFromFile(bundlePath);
                 if (bundle != null)

@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Reflection;
+using LuaFramework;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts the program the way host/ does, on a fresh copy of gamedata/ to which a test may add its own content
+/// (the game's Lua scripts and panels are content, not shipped).
+/// </summary>
+static class TestGame
+{
+    public static string Root;
+
+    public static GameObject Start(Action<string> addContent = null)
+    {
+        FrameLoop.Reset();
+        // A fresh process: the facade singleton and the Lua state of the previous test go.
+        typeof(AppFacade).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        if (Util.luaState != null) Util.luaState.Dispose();
+        Util.luaState = null;
+
+        Root = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        Copy(Scene.FindDataRoot(), Root);
+        if (addContent != null) addContent(Root);
+        GameObject gameManager = Scene.Load(Root, Path.Combine(Root, "persistent"));
+        FrameLoop.Run(2);
+        return gameManager;
+    }
+
+    /// <summary>A Lua file the way the game ships it: in a Lua folder bundle of the data root.</summary>
+    public static void Lua(string root, string module, string code)
+    {
+        int slash = module.LastIndexOf('/');
+        string bundle = slash < 0 ? "lua" : "lua_" + module.Substring(0, slash).Replace('/', '_').ToLower();
+        Write(Path.Combine(root, "lua", bundle + ".unity3d", module.Substring(slash + 1) + ".lua"), code);
+    }
+
+    public static void Write(string path, string text)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, text);
+    }
+
+    public static object Lua(string expression)
+    {
+        return Util.luaState.DoString("return " + expression)[0];
+    }
+
+    static void Copy(string from, string to)
+    {
+        Directory.CreateDirectory(to);
+        foreach (string dir in Directory.GetDirectories(from))
+            if (Path.GetFileName(dir) != "persistent") Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+        foreach (string file in Directory.GetFiles(from)) File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+    }
+}
