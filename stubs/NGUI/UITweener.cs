@@ -96,6 +96,16 @@ public abstract class UITweener : MonoBehaviour
         OnUpdate(animationCurve != null ? animationCurve.Evaluate(factor) : factor);
     }
 
+    /// <summary>Back to the start of a forward run: the from value is written and the next Update begins the run
+    /// (delay included).</summary>
+    public void ResetToBeginning()
+    {
+        mStarted = false;
+        mDirection = Direction.Forward;
+        mFactor = 0f;
+        Sample(0f);
+    }
+
     /// <summary>Writes the value at curve output t (0 = from, 1 = to; the curve may go past either).</summary>
     protected abstract void OnUpdate(float t);
 }

@@ -1,0 +1,391 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The UI components the game's prefabs carry, started by the engine's lifecycle and driven by the frame loop.
+/// Frame counts are from the frame after the components were added (Start runs on that frame); invokes fire on
+/// the first frame at or past their time.
+/// </summary>
+public class UiTests
+{
+    static void Near(Vector3 expected, Vector3 actual)
+    {
+        Assert.True((expected - actual).magnitude < 1e-3f, expected + " != " + actual);
+    }
+
+    static T Add<T>(string name) where T : Component
+    {
+        return new GameObject(name).AddComponent<T>();
+    }
+
+    /// <summary>An object whose Awake runs only once the fields are set, as a prefab's would.</summary>
+    static T Inactive<T>(string name, out GameObject go) where T : Component
+    {
+        go = new GameObject(name);
+        go.SetActive(false);
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void TweenAnimationsReachEachPointInTurnAndRemoveThemselves()
+    {
+        TestGame.Start();
+        UITweenPositionAnim pos = Add<UITweenPositionAnim>("Pos");
+        pos.mDuration = 0.5f;
+        pos.Add(new Vector3(0, 0, 0));
+        pos.Add(new Vector3(100, 0, 0));
+        pos.Add(new Vector3(100, 50, 0));
+        UITweenRotationAnim rot = pos.gameObject.AddComponent<UITweenRotationAnim>();
+        rot.mDuration = 0.5f;
+        rot.Add(Vector3.zero);
+        rot.Add(new Vector3(0, 0, 30));
+        rot.Add(new Vector3(0, 0, 60));
+        UITweenScaleAnim scale = pos.gameObject.AddComponent<UITweenScaleAnim>();
+        scale.mDuration = 0.5f;
+        scale.Add(Vector3.one);
+        scale.Add(new Vector3(2, 2, 2));
+        scale.Add(new Vector3(3, 3, 3));
+        UITweenColorAnim color = Add<UISprite>("Color").gameObject.AddComponent<UITweenColorAnim>();
+        color.mDuration = 0.5f;
+        color.Add(new Color(255, 0, 0, 255));
+        color.Add(new Color(0, 0, 255, 255));
+        UITweenAlphaAnim alpha = Add<UISprite>("Alpha").gameObject.AddComponent<UITweenAlphaAnim>();
+        alpha.mFrom = 0f;
+        alpha.mTo = 0.5f;
+        alpha.mDelayTime = 0.1f;
+        alpha.mDuration = 0.4f;
+        UIAnim_PosAnim sprite = Add<UISprite>("Sprite").gameObject.AddComponent<UIAnim_PosAnim>();
+        sprite.toPos = new Vector3(0, 80, 0);
+        sprite.delay = 0.1f;
+        sprite.dur = 0.4f;
+        PanelAnimation panel = Add<PanelAnimation>("Panel");
+        panel.tox = 10;
+        panel.toy = 40;
+        pos.playAnim();
+        rot.playAnim();
+        scale.playAnim();
+        color.playAnim();
+
+        // Each leg's tween starts on the next frame and takes 25 frames; the next leg starts at 0.6 s.
+        FrameLoop.Run(27);
+        Transform t = pos.transform;
+        Near(new Vector3(100, 0, 0), t.localPosition);
+        Assert.Equal(30f, t.localEulerAngles.z, 3);
+        Near(new Vector3(2, 2, 2), t.localScale);
+        Assert.True(color.GetComponent<UISprite>().color == Color.blue);
+        Assert.Null(color.GetComponent<UITweenColorAnim>());
+        Assert.Null(alpha.GetComponent<UITweenAlphaAnim>());
+        Assert.Equal(0.5f, alpha.GetComponent<UISprite>().alpha, 4);
+        Near(new Vector3(0, 80, 0), sprite.transform.localPosition);
+        float y = panel.transform.localPosition.y;
+        Assert.True(y < 500f && y > 40f, "panel half way: " + y);
+
+        FrameLoop.Run(30);
+        Near(new Vector3(100, 50, 0), t.localPosition);
+        Assert.Equal(60f, t.localEulerAngles.z, 3);
+        Near(new Vector3(3, 3, 3), t.localScale);
+        Assert.Null(t.GetComponent<UITweenPositionAnim>());
+        Assert.Null(t.GetComponent<UITweenRotationAnim>());
+        Assert.Null(t.GetComponent<UITweenScaleAnim>());
+        Near(new Vector3(10, 40, 0), panel.transform.localPosition);
+    }
+
+    [Fact]
+    public void DelayTimeTweensHideThenReplayTheirTweenAfterTheWait()
+    {
+        TestGame.Start();
+        UISprite a = Add<UISprite>("Blink");
+        TweenAlpha ta = a.gameObject.AddComponent<TweenAlpha>();
+        ta.from = 0f;
+        ta.to = 1f;
+        ta.duration = 0.2f;
+        TweenAlphaDelayTime blink = a.gameObject.AddComponent<TweenAlphaDelayTime>();
+        blink.DeathTime = 0.5f;
+        blink.StartTime = 1f;
+        blink.DelayTime = 1f;
+        UITexture p = Add<UITexture>("Hop");
+        p.transform.localPosition = new Vector3(5, 0, 0);
+        TweenPosition tp = p.gameObject.AddComponent<TweenPosition>();
+        tp.from = Vector3.zero;
+        tp.to = new Vector3(0, 50, 0);
+        tp.duration = 0.2f;
+        TweenPositionDelayTime hop = p.gameObject.AddComponent<TweenPositionDelayTime>();
+        hop.DeathTime = 0.5f;
+        hop.StartTime = 1f;
+        hop.DelayTime = 1f;
+
+        FrameLoop.Run(20);
+        Assert.Equal(1f, a.alpha);
+        Near(new Vector3(0, 50, 0), p.transform.localPosition);
+        // DeathRun at 0.5 s (frame 26): hidden, tween kept as settings and removed.
+        FrameLoop.Run(10);
+        Assert.False(a.enabled);
+        Assert.False(p.enabled);
+        Assert.Null(a.GetComponent<TweenAlpha>());
+        Assert.Null(p.GetComponent<TweenPosition>());
+        // AlphaRun at 1 s (frame 51): shown, a fresh tween plays the saved settings from the start.
+        FrameLoop.Run(23);
+        Assert.True(a.enabled);
+        Assert.Equal(0.1f, a.alpha, 4);
+        Assert.Equal(5f, p.transform.localPosition.y, 3);
+        FrameLoop.Run(10);
+        Assert.Equal(1f, a.alpha);
+        Near(new Vector3(0, 50, 0), p.transform.localPosition);
+        FrameLoop.Run(15);
+        Assert.False(a.enabled);
+        FrameLoop.Run(30);
+        Assert.True(a.enabled);
+        Assert.True(p.enabled);
+    }
+
+    [Fact]
+    public void FillsAndBarsCountTheirWay()
+    {
+        TestGame.Start();
+        UISprite grow = Add<UISprite>("Grow");
+        grow.fillAmount = 0f;
+        TweenFillAmount fill = grow.gameObject.AddComponent<TweenFillAmount>();
+        fill.StartTime = 0.1f;
+        fill.UpdateRate = 0.02f;
+        TimeTextureFillRun ring = Add<TimeTextureFillRun>("Ring");
+        ring.targetTexture = ring.gameObject.AddComponent<UITexture>();
+        ring.theTime = 0.5f;
+        ring.ToStart();
+        UIBarController up = Add<UIBarController>("Up");
+        up.thePB = up.gameObject.AddComponent<UIProgressBar>();
+        up.ToStart(0.5f, 1);
+        UIBarController down = Add<UIBarController>("Down");
+        down.theSB = down.gameObject.AddComponent<UIScrollBar>();
+        down.ToStart(0.5f, 2);
+        UIProgressBarSet set = Add<UIProgressBarSet>("Set");
+        set.theBar = set.gameObject.AddComponent<UIScrollBar>();
+        set.tagerLabel = set.gameObject.AddComponent<UILabel>();
+        set.LabelList.Add(Add<UILabel>("Other"));
+        set.progressBar = Add<UIProgressBar>("Shown");
+        set.minValue = 10;
+        set.maxValue = 110;
+        set.theBar.onChange.Add(new EventDelegate(set, "ValueChang"));
+
+        FrameLoop.Run(1);
+        Assert.Equal(0.2f, up.thePB.value, 4);
+        Assert.Equal(0.8f, down.theSB.value, 4);
+        FrameLoop.Run(7);
+        Assert.Equal(0f, ring.targetTexture.fillAmount);
+        FrameLoop.Run(5);
+        Assert.Equal(0.2f, ring.targetTexture.fillAmount, 4);
+        FrameLoop.Run(37);
+        Assert.InRange(grow.fillAmount, 0.44f, 0.46f);
+        Assert.Equal(1f, ring.targetTexture.fillAmount);
+        Assert.Equal(1f, up.thePB.value);
+        Assert.Equal(0f, down.theSB.value);
+        FrameLoop.Run(100);
+        Assert.Equal(1f, grow.fillAmount);
+
+        down.End();
+        Assert.Equal(1f, down.theSB.value);
+        FrameLoop.Step();
+        Assert.True(down == null);
+
+        set.theBar.value = 0.456f;
+        Assert.Equal("55", set.tagerLabel.text);
+        Assert.Equal("55", set.LabelList[0].text);
+        Assert.Equal(0.456f, set.progressBar.value);
+        set.ToStart();
+        Assert.Equal("10", set.tagerLabel.text);
+    }
+
+    [Fact]
+    public void SpriteFramesFadeInStepAndEndByTheirRules()
+    {
+        TestGame.Start();
+        GameObject shown = new GameObject("Shown");
+        shown.SetActive(false);
+        GameObject hidden = new GameObject("Hidden");
+        UiSpritePlayAnim once = Add<UISprite>("Once").gameObject.AddComponent<UiSpritePlayAnim>();
+        UiSpritePlayAnim loop = Add<UISprite>("Loop").gameObject.AddComponent<UiSpritePlayAnim>();
+        foreach (UiSpritePlayAnim anim in new[] { once, loop })
+        {
+            anim.auto_playeTexNameList = new List<string> { "a", "b", "c" };
+            anim.startShowTime = 0.2f;
+            anim.theTime = 0.1f;
+        }
+        once.loop = false;
+        once.destroy = true;
+        once.destroyTime = 0.2f;
+        once.LastShowGameobject.Add(shown);
+        once.LastHideGameobject.Add(hidden);
+        UISprite sprite = once.GetComponent<UISprite>();
+
+        FrameLoop.Step();
+        Assert.Equal(0f, sprite.alpha);
+        // Fade 0.14..0.2 s; PlayAnim at 0.2 s (frame 11), then a name every 0.1 s from frame 12.
+        FrameLoop.Run(12);
+        Assert.Equal(1f, sprite.alpha);
+        Assert.Equal("a", sprite.spriteName);
+        FrameLoop.Run(5);
+        Assert.Equal("b", sprite.spriteName);
+        FrameLoop.Run(5);
+        Assert.Equal("c", sprite.spriteName);
+        Assert.True(shown.activeSelf);
+        Assert.False(hidden.activeSelf);
+        FrameLoop.Run(5);
+        Assert.Equal("c", sprite.spriteName);
+        Assert.Equal("a", loop.GetComponent<UISprite>().spriteName);
+        // The last name came at 0.42 s: the fade-out waits 0.2 s and the object goes 0.5 s after it.
+        FrameLoop.Run(12);
+        Assert.True(sprite.alpha < 1f);
+        FrameLoop.Run(8);
+        Assert.True(once == null);
+        Assert.False(loop == null);
+    }
+
+    [Fact]
+    public void SheetPlayersStepTheirColumnsAndAutoRTurns()
+    {
+        TestGame.Start();
+        GameObject looped = new GameObject("Looped");
+        GameObject once = new GameObject("Once");
+        foreach (GameObject go in new[] { looped, once })
+        {
+            go.AddComponent<Renderer>().sharedMaterial = new Material { mainTexture = new Texture2D(256, 256) };
+            AnimPlayerManager.sInstance.PlayAnim(new AnimElement
+            {
+                target = go, AnimRowIndex = 2, animationTime = 0.45f,
+                PlayMod = go == once ? AnimPlayMod.NotLoop : AnimPlayMod.Loop,
+            });
+        }
+        Material mat = once.GetComponent<Renderer>().sharedMaterial;
+        Assert.Equal(new Vector2(0.25f, 0.125f), mat.mainTextureScale);
+        Assert.Equal(0.625f, mat.mainTextureOffset.y);
+        Assert.Equal(0.5f, once.transform.localScale.z);
+        AutoR spin = Add<AutoR>("Spin");
+        spin.Play(-10f, 1);
+
+        // Start restarts the sheet: a column every 0.1125 s from 0.04 s, on frames 2, 8, 14, 19, 25.
+        FrameLoop.Run(10);
+        Assert.Equal(0.25f, mat.mainTextureOffset.x);
+        Assert.Equal(0.625f, mat.mainTextureOffset.y);
+        FrameLoop.Run(15);
+        Assert.Equal(0.75f, mat.mainTextureOffset.x);
+        Assert.Equal(0f, looped.GetComponent<Renderer>().sharedMaterial.mainTextureOffset.x);
+        Assert.Equal(360f - 250f, spin.transform.localEulerAngles.z, 2);
+
+        spin.Stop();
+        AnimPlayerManager.sInstance.Pause(looped);
+        FrameLoop.Run(20);
+        Assert.Equal(0.75f, mat.mainTextureOffset.x);
+        Assert.Equal(0f, looped.GetComponent<Renderer>().sharedMaterial.mainTextureOffset.x);
+        Assert.Equal(360f - 250f, spin.transform.localEulerAngles.z, 2);
+        AnimPlayerManager.sInstance.Clear();
+    }
+
+    [Fact]
+    public void NumbersAndTextShowTheirWay()
+    {
+        TestGame.Start();
+        UiEffectDynamicNum num = Inactive<UiEffectDynamicNum>("Num", out GameObject numGo);
+        num.theNumSprite = Add<UISprite>("Digit");
+        num.theAddJianSprite = Add<UISprite>("Sign");
+        num.theGrid = Add<UIGrid>("Grid");
+        num.theGrid.cellWidth = 20;
+        new GameObject("Old").transform.parent = num.theGrid.transform;
+        num.theTargetNum = 305;
+        num.theAddJianType = 2;
+        numGo.SetActive(true);
+        Assert.False(num.theNumSprite.gameObject.activeSelf);
+        UILabelTextScroll scroll = Add<UILabelTextScroll>("Scroll");
+        scroll.targetLabel = scroll.gameObject.AddComponent<UILabel>();
+        scroll.targetLabel.text = "abc";
+        scroll.limitnum = 5;
+        scroll.awakeRun = true;
+        ChangeFont fonts = Add<ChangeFont>("Fonts");
+        fonts.Fonts = new List<UIFont> { Add<UIFont>("F0"), Add<UIFont>("F1") };
+
+        FrameLoop.Step();
+        Assert.Equal("bc  a", scroll.targetLabel.text);
+        FrameLoop.Run(7);
+        Assert.Equal("c  ab", scroll.targetLabel.text);
+        List<Transform> digits = num.theGrid.GetChildList();
+        Assert.Equal(new[] { "js3", "js0", "js5" }, digits.ConvertAll(d => d.GetComponent<UISprite>().spriteName).ToArray());
+        Assert.Equal(new[] { 0f, 20f, 40f }, digits.ConvertAll(d => d.localPosition.x).ToArray());
+        Assert.Equal("js_jian", num.theAddJianSprite.spriteName);
+        Assert.Same(fonts.Fonts[1], fonts.GetFont(1));
+        Assert.Null(fonts.GetFont(2));
+    }
+
+    [Fact]
+    public void ButtonsSwapOnPressAndRmbCancelClosesThePanel()
+    {
+        TestGame.Start();
+        ClickButtonChange click = Add<UISprite>("Btn").gameObject.AddComponent<ClickButtonChange>();
+        click.normalName = "up";
+        click.highlightedName = "lit";
+        TextureClickChange press = Add<TextureClickChange>("Press");
+        press.PressOnObj = new GameObject("On");
+        press.PressDownObj = new GameObject("Down");
+        bool? before = null;
+        press.gameObject.AddComponent<UIEventListener>().onPress = (go, state) => before = state;
+        RMBPanel rmb = Inactive<RMBPanel>("RMB", out GameObject panel);
+        rmb.okBtn = Add<UIButton>("Ok");
+        rmb.noBtn = Add<UIButton>("No");
+        rmb.okBtn.transform.parent = panel.transform;
+        rmb.noBtn.transform.parent = panel.transform;
+        panel.SetActive(true);
+
+        UICamera.Notify(click.gameObject, "OnClick", null);
+        Assert.Equal("lit", click.GetComponent<UISprite>().spriteName);
+        FrameLoop.Run(26);
+        Assert.Equal("up", click.GetComponent<UISprite>().spriteName);
+
+        Assert.False(press.PressDownObj.activeSelf);
+        UICamera.Notify(press.gameObject, "OnPress", true);
+        Assert.True(press.PressDownObj.activeSelf);
+        Assert.False(press.PressOnObj.activeSelf);
+        Assert.True(before);
+        UICamera.Notify(press.gameObject, "OnPress", false);
+        Assert.True(press.PressOnObj.activeSelf);
+        Assert.False(before);
+
+        UICamera.Notify(rmb.okBtn.gameObject, "OnClick", null);
+        FrameLoop.Step();
+        Assert.False(panel == null);
+        UICamera.Notify(rmb.noBtn.gameObject, "OnClick", null);
+        FrameLoop.Step();
+        Assert.True(panel == null);
+    }
+
+    [Fact]
+    public void CleanUpHelpersRemoveWhatTheySay()
+    {
+        TestGame.Start();
+        SetObjShortShow shortShow = Add<SetObjShortShow>("Short");
+        shortShow.theDelay = 0.3f;
+        shortShow.ToStart();
+        RemoveAllChildObject emptied = Add<RemoveAllChildObject>("Emptied");
+        DeleteTheSpecifiedChild pruned = Add<DeleteTheSpecifiedChild>("Pruned");
+        pruned.childname = "b";
+        foreach (string n in new[] { "a", "b" })
+        {
+            new GameObject(n).transform.parent = emptied.transform;
+            new GameObject(n).transform.parent = pruned.transform;
+        }
+        DelayTimeDestroy timed = Add<DelayTimeDestroy>("Timed");
+        timed.time = 0.3f;
+
+        Transform emptiedT = emptied.transform, prunedT = pruned.transform;
+        FrameLoop.Step();
+        Assert.Equal(0, emptiedT.childCount);
+        Assert.True(emptied == null);
+        Assert.Equal(1, prunedT.childCount);
+        Assert.Equal("a", prunedT.GetChild(0).name);
+        Assert.True(pruned == null);
+        FrameLoop.Run(10);
+        shortShow.ToStart();
+        FrameLoop.Run(10);
+        Assert.True(shortShow.gameObject.activeSelf);
+        Assert.True(timed == null);
+        FrameLoop.Run(6);
+        Assert.True(shortShow == null);
+    }
+}
