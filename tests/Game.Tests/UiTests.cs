@@ -388,4 +388,96 @@ public class UiTests
         FrameLoop.Run(6);
         Assert.True(shortShow == null);
     }
+
+    const string LogLua = "log = ''\nlocal function add(s) log = log .. s .. ';' end\n"
+        + "Game = { UIValueChange = function(c) add('change' .. c) end }\n"
+        + "GameTask = { DaoJiShi = function(id) add('daojishi' .. id) end }\n"
+        + "PlotCtrl = { AddDUI1 = function() add('dui1') end, ShowSend = function() add('send') end, AddDUI2 = function() add('dui2') end }\n"
+        + "Ui = { Fire = function(...) add('fire' .. select('#', ...)) end }";
+
+    [Fact]
+    public void CountdownsShowTheTimeThenCallLuaAndGo()
+    {
+        TestGame.Start(root => TestGame.Lua(root, "Main", LogLua));
+        CountDownTime count = Add<CountDownTime>("Count");
+        count.label = count.gameObject.AddComponent<UISprite>();
+        count.hideGameobj = new GameObject("Warn");
+        count.gameobj = count.gameObject;
+        count.CurTimeCount = 3;
+        count.ShowTime = 1;
+        count.func = LuaFramework.Util.luaState.GetFunction("Ui.Fire");
+        GameDaoJiShi dao = Add<GameDaoJiShi>("Dao");
+        dao.lab = dao.gameObject.AddComponent<UILabel>();
+        dao.texture = dao.gameObject.AddComponent<UITexture>();
+        dao.texture.fillAmount = 0f;
+        dao.time_delay = 0.5f;
+        dao.time_duration = 0.5f;
+        dao.run_count = 1;
+        dao.daojishi_id = 7;
+
+        FrameLoop.Step();
+        Assert.Equal("1\u79d2", dao.lab.text);
+        Assert.Equal("hongshi_time3", count.label.spriteName);
+        Assert.False(count.hideGameobj.activeSelf);
+        // The ring fills 1/70 a frame; the label counts down at 0.5 s, Lua hears at 1 s.
+        FrameLoop.Run(34);
+        Assert.Equal("0\u79d2", dao.lab.text);
+        Assert.Equal(0.5f, dao.texture.fillAmount, 3);
+        FrameLoop.Run(25);
+        Assert.Equal("daojishi7;", TestGame.Lua("log"));
+        Assert.True(dao == null);
+        Assert.Equal("hongshi_time2", count.label.spriteName);
+        FrameLoop.Run(50);
+        Assert.Equal("hongshi_time1", count.label.spriteName);
+        Assert.True(count.hideGameobj.activeSelf);
+        FrameLoop.Run(100);
+        Assert.Equal("hongshi_time0", count.label.spriteName);
+        Assert.Equal("daojishi7;fire0;", TestGame.Lua("log"));
+        Assert.True(count == null);
+    }
+
+    [Fact]
+    public void ChangesAndMessageHooksCallLuaAndDestroyDelayRunsItsCallbacksThenGoes()
+    {
+        TestGame.Start(root => TestGame.Lua(root, "Main", LogLua));
+        UIValueChange change = Add<UIInput>("Input").gameObject.AddComponent<UIValueChange>();
+        change.theInput = change.GetComponent<UIInput>();
+        change.caller = 3;
+        OnValueChangeFunction onChange = Add<UIInput>("Input2").gameObject.AddComponent<OnValueChangeFunction>();
+        onChange.luaFunction = LuaFramework.Util.luaState.GetFunction("Ui.Fire");
+        onChange.GetComponent<UIInput>().onChange.Add(new EventDelegate(onChange, "onChange"));
+        MsgPanel msg = Inactive<MsgPanel>("Msg", out GameObject msgGo);
+        msg.ugrid = Add<UIGrid>("Rows");
+        msg.ugrid.transform.localPosition = new Vector3(0, -10, 0);
+        msgGo.SetActive(true);
+        DestroyDelay later = Add<DestroyDelay>("Later");
+        later.SetTheTime(0.4f);
+        later.theFun = onChange.luaFunction;
+        int actions = 0;
+        later.action = () => actions++;
+        later.LuaName = "Ui";
+        later.LuaFunName = "Fire";
+        later.ToStart();
+
+        FrameLoop.Step();
+        change.theInput.value = "x";
+        onChange.GetComponent<UIInput>().value = "y";
+        for (int i = 0; i < 6; i++) new GameObject("Row" + i).transform.parent = msg.ugrid.transform;
+        msg.AddMSG();
+        Assert.Equal(new Vector3(0, -10, 0), msg.ugrid.transform.localPosition);
+        for (int i = 6; i < 8; i++) new GameObject("Row" + i).transform.parent = msg.ugrid.transform;
+        msg.AddMSG();
+        Assert.Equal(new Vector3(0, 190, 0), msg.ugrid.transform.localPosition);
+        msg.Add_extra0();
+        msg.ShowSenBtn();
+        msg.Add_extra1();
+        Assert.Equal("change3;fire0;dui1;", TestGame.Lua("log"));
+
+        FrameLoop.Run(20);
+        Assert.Equal("change3;fire0;dui1;fire0;fire5;", TestGame.Lua("log"));
+        Assert.Equal(1, actions);
+        Assert.True(later == null);
+        FrameLoop.Run(100);
+        Assert.Equal("change3;fire0;dui1;fire0;fire5;send;dui2;", TestGame.Lua("log"));
+    }
 }
