@@ -38,6 +38,8 @@ public static class Scene
 
         GameObject gameManager = new GameObject("GameManager");
         gameManager.AddComponent<LuaFramework.ResourceManager>();
+        gameManager.AddComponent<My_JSonManager>();
+        gameManager.AddComponent<MyGameManager>();
         gameManager.AddComponent<LuaFramework.Main>();
         return gameManager;
     }

@@ -31,11 +31,10 @@ public class GlobalEvent : MonoBehaviour {
 	public static string ShowHideObjDelay = "ShowHideObjDelay";
     public static string UiLabelFontLater = "UiLabelFontLater";
     public static string UiTextureInit = "UiTextureInit";
-	List<int> TheSeverList ;
+	List<int> TheSeverList = new List<int>();
 
 	/// <summary>
-	/// Reads TheSeverList.Count, so the list must be assigned first. Forwards the event name, the
-	/// list and its count to the scripting-side Game.DispEvent.
+	/// Forwards the event name, the list and its count to the scripting-side Game.DispEvent.
 	/// </summary>
 	void SeverListFinishFun(){
 		Util.CallMethod("Game", "DispEvent", SeverListFinish, TheSeverList, TheSeverList.Count);

@@ -10,13 +10,13 @@ public class MyGameManager : MonoBehaviour
 {
     public static MyGameManager sInstance;
 
-    public IGlobalData data { get; set; }
+    public IGlobalData data { get; set; } = new GlobalData();
     /// <summary>
     /// 配置数据
     /// </summary>
     public List<string> JsonList = new List<string>();
 
-    public IPlayerData playerData { get; set; }
+    public IPlayerData playerData { get; set; } = new PlayerData();
 
     void Start()
     {
@@ -30,8 +30,7 @@ public class MyGameManager : MonoBehaviour
     public static string[] theFiles = null;
 
     /// <summary>
-    /// Events are queued on data.theIocEventList rather than sent at once; data has to be set
-    /// before this is called.
+    /// Events are queued on data.theIocEventList rather than sent at once.
     /// </summary>
     public void Dispatcher(System.Object eventType)
     {

@@ -52,6 +52,17 @@ namespace UnityEngine
                 if (kv.Value == (object)assetToUnload) cache.Remove(kv.Key);
         }
 
+        /// <summary>Every asset of the type in a Resources folder, in ordinal order of file names.</summary>
+        public static Object[] LoadAll(string path, Type systemTypeInstance)
+        {
+            List<Object> all = new List<Object>();
+            string dirPath = AssetFiles.ResolveDirectory(Application.dataPath + "/Resources", path);
+            if (dirPath == null) return all.ToArray();
+            foreach (string f in AssetFiles.Sorted(Directory.GetFiles(dirPath)))
+                if (systemTypeInstance.IsAssignableFrom(AssetFiles.AssetType(f))) all.Add(Cached(cache, f));
+            return all.ToArray();
+        }
+
         internal static void Reset() { cache.Clear(); }
     }
 
