@@ -36,6 +36,14 @@ namespace LuaFramework {
             return Play(tween);
         }
 
+        /// <summary>
+        /// The prefab prefabName from the folder bundle bagName.unity3d under the data root (not an instance); null
+        /// when the bundle or the prefab is not there.
+        /// </summary>
+        public static GameObject LoadPrefabBundle(string bagName, string prefabName) {
+            return MyGlobel.LoadPrefabBundle(bagName, prefabName);
+        }
+
         static T Tween<T>(GameObject go, float duration, float delay) where T : UITweener {
             T tween = go.GetComponent<T>();
             if (tween == null) tween = go.AddComponent<T>();
