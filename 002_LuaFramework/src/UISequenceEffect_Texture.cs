@@ -54,9 +54,8 @@ public class UISequenceEffect_Texture : MonoBehaviour {
 				if( theUITex != null ){
 					theUITex.mainTexture = texList[index];
 					index ++;
-					// Wraps once the index reaches Count minus 1, so the last loaded frame is
-					// never shown.
-					if( index >= texList.Count - 1 ){
+					// Wraps once the last loaded frame has been shown.
+					if( index > texList.Count - 1 ){
 						dalay = delay_x;
 						index = 0 ;
 					}
@@ -72,7 +71,7 @@ public class UISequenceEffect_Texture : MonoBehaviour {
 					if( theUITex != null ){
 						theUITex.mainTexture = texList[index];
 						index ++;
-						if( index >= texList.Count - 1 ){
+						if( index > texList.Count - 1 ){
 							dalay = delay_x;
 							playCount --;
 							index = 0 ;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -479,5 +480,135 @@ public class UiTests
         Assert.True(later == null);
         FrameLoop.Run(100);
         Assert.Equal("change3;fire0;dui1;fire0;fire5;send;dui2;", TestGame.Lua("log"));
+    }
+
+    static void Png(string path, int width)
+    {
+        byte[] d = new byte[24];
+        new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(d, 0);
+        d[19] = (byte)width;
+        d[23] = 1;
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllBytes(path, d);
+    }
+
+    /// <summary>The frame a texture widget shows, by asset name (bundle textures are copies).</summary>
+    static string Shown(UITexture t)
+    {
+        return t.mainTexture == null ? null : t.mainTexture.name.Replace("(Clone)", "");
+    }
+
+    [Fact]
+    public void TextureFramesStepFromBundlesAndResourcesLoopingOrNot()
+    {
+        TestGame.Start(root =>
+        {
+            for (int i = 0; i < 3; i++) Png(Path.Combine(root, "Textures", "Anim.unity3d", "f" + i + ".png"), 10 + i);
+            for (int i = 0; i < 4; i++) Png(Path.Combine(root, "Resources", "Texture", "UISeqyence", "Fx", i + ".png"), 20 + i);
+        });
+        List<string> names = new List<string> { "f0", "f1", "f2" };
+        UiTexturePlayAnim once = Inactive<UiTexturePlayAnim>("Once", out GameObject onceGo);
+        once.theTexture = onceGo.AddComponent<UITexture>();
+        once.auto_bundle_name = "Anim";
+        once.auto_playeTexNameList = names;
+        once.autoPlay = true;
+        once.loop = false;
+        once.theTime = 0.1f;
+        onceGo.SetActive(true);
+        UiTexturePlayAnim looped = Add<UITexture>("Looped").gameObject.AddComponent<UiTexturePlayAnim>();
+        looped.theTexture = looped.GetComponent<UITexture>();
+        looped.theTime = 0.1f;
+        looped.SetTexture("Anim", names);
+        UiTexturePlayAnimDelay again = Inactive<UiTexturePlayAnimDelay>("Again", out GameObject againGo);
+        again.theTexture = againGo.AddComponent<UITexture>();
+        again.bundName = "Anim";
+        again.auto_playeTexNameList = new List<string> { "f0", "f1" };
+        again.autoPlay = true;
+        again.theTime = 0.1f;
+        again.delayTime = 1f;
+        againGo.SetActive(true);
+        UiSpritePlayAnimDelay sprites = Inactive<UiSpritePlayAnimDelay>("Sprites", out GameObject spritesGo);
+        sprites.theTexture = spritesGo.AddComponent<UISprite>();
+        sprites.auto_playeTexNameList = new List<string> { "s0", "s1", "s2" };
+        sprites.autoPlay = true;
+        sprites.theTime = 0.1f;
+        sprites.delayTime = 1f;
+        spritesGo.SetActive(true);
+        UISequenceEffect_Texture fx = Add<UITexture>("Fx").gameObject.AddComponent<UISequenceEffect_Texture>();
+        UISequenceEffect_Texture fxOnce = Add<UITexture>("FxOnce").gameObject.AddComponent<UISequenceEffect_Texture>();
+        foreach (UISequenceEffect_Texture seq in new[] { fx, fxOnce })
+        {
+            seq.filePath = "Fx";
+            seq.time_x = 0.1f;
+            seq.delay_x = 0.1f;
+        }
+        fxOnce.playCount_x = 1;
+
+        FrameLoop.Run(3);
+        Assert.False(once.theTexture.enabled);
+        Assert.Null(once.theTexture.mainTexture);
+        Assert.False(again.theTexture.enabled);
+        Assert.False(sprites.theTexture.enabled);
+        Assert.Equal("f0", Shown(looped.theTexture));
+        // After the 0.1 s delay (frame 5) a frame every 0.1 s: frames 6, 10, 15 ...; the looped one from frame 1.
+        FrameLoop.Run(9);
+        Assert.True(once.theTexture.enabled);
+        Assert.Equal("f1", Shown(once.theTexture));
+        Assert.Equal("f2", Shown(looped.theTexture));
+        Assert.Equal("f1", Shown(again.theTexture));
+        Assert.Equal("s1", sprites.theTexture.spriteName);
+        FrameLoop.Run(5);
+        Assert.Equal("f0", Shown(looped.theTexture));
+        Assert.Equal("s2", sprites.theTexture.spriteName);
+        // The sequence waits one tick, then shows 0..3 on frames 6, 11, 16, 21, waits, and starts again.
+        FrameLoop.Run(5);
+        Assert.Equal("f2", Shown(once.theTexture));
+        Assert.Equal("3", Shown(fx.GetComponent<UITexture>()));
+        Assert.Equal("3", Shown(fxOnce.GetComponent<UITexture>()));
+        FrameLoop.Run(10);
+        Assert.Equal("f2", Shown(once.theTexture));
+        Assert.Equal("f1", Shown(again.theTexture));
+        Assert.Equal("0", Shown(fx.GetComponent<UITexture>()));
+        Assert.Equal("3", Shown(fxOnce.GetComponent<UITexture>()));
+        // The delayed ones play their pass again at 1.1 s (frame 55).
+        FrameLoop.Run(27);
+        Assert.Equal("f0", Shown(again.theTexture));
+        Assert.Equal("s0", sprites.theTexture.spriteName);
+    }
+
+    [Fact]
+    public void HeadTipsQueueThenRiseFadeAndHide()
+    {
+        TestGame.Start(root => TestGame.Write(Path.Combine(root, "TheHeadTips.unity3d", "HeadTips.prefab"),
+            "HeadTips | HeadTips text=@HeadTips/Label\nHeadTips/Label | UILabel\n"));
+        UISprite hero = Add<UISprite>("Hero");
+        hero.depth = 5;
+        UIShowHeadTip shower = hero.gameObject.AddComponent<UIShowHeadTip>();
+        shower.ShowHeadTips(hero.gameObject, new Vector3(0, 30, 0), "+5", GainType.Buff, TipType.Normal);
+        shower.ShowHeadTips(hero.gameObject, new Vector3(0, 30, 0), "-3", GainType.Debuff, TipType.Cirl);
+
+        // One tip every 0.3 s from 0.15 s: frames 8 and 23.
+        FrameLoop.Run(20);
+        Assert.Equal(1, hero.transform.childCount);
+        FrameLoop.Run(10);
+        Assert.Equal(2, hero.transform.childCount);
+        HeadTips buff = hero.transform.GetChild(0).GetComponent<HeadTips>();
+        HeadTips debuff = hero.transform.GetChild(1).GetComponent<HeadTips>();
+        Assert.Equal("+5", buff.text.text);
+        Assert.Equal(8, buff.text.depth);
+        Assert.True(buff.text.enabled);
+        Assert.True(buff.text.color == new Color(0.03529412f, 1, 0f, buff.text.alpha));
+        Assert.True(debuff.text.color == new Color(1, 0f, 0f, debuff.text.alpha));
+        Assert.InRange(buff.transform.localPosition.y, 1f, 59f);
+        // Rise 1.5 s and fade in and out; the circle tip pops and settles at scale 1; hidden after 3 s.
+        FrameLoop.Run(70);
+        Near(new Vector3(0, 60, 0), buff.transform.localPosition);
+        Assert.Equal(0f, buff.text.alpha);
+        Near(Vector3.one, debuff.transform.localScale);
+        Assert.True(buff.isShow);
+        FrameLoop.Run(80);
+        Assert.False(buff.isShow);
+        Assert.False(buff.text.enabled);
+        Assert.False(debuff.isShow);
     }
 }
