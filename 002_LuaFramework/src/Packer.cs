@@ -475,6 +475,13 @@ public struct LoginSever_C_S
     public short flag;
 }
 
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct CardTypeShow_C_S
+{
+    public short flag;
+}
+
 /// <summary>
 /// 角色所属的服务器更换
 /// </summary>
@@ -744,6 +751,72 @@ public struct Game_01_D_Main_S_C
 	public int TheData14;
 	public int TheData15;
 
+}
+
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public class DorrirexNetPro
+{
+    public int data1;
+    public int data2;
+    public int data3;
+    public int data4;
+    public int data5;
+    public int data6;
+    public int data7;
+    public int data8;
+    public int data9;
+    public int data10;
+    public int data11;
+    public int data12;
+    public int data13;
+    public int data14;
+    public int data15;
+    public int data16;
+    public int data17;
+    public int data18;
+    public int data19;
+    public int data20;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata1;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata2;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata3;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata4;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata5;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata6;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata7;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata8;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata9;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata10;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata11;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata12;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata13;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata14;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata15;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata16;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata17;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata18;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata19;
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string sdata20;
 }
 
 /// <summary>

@@ -210,3 +210,27 @@ public struct Public_Data_9
     public int theData14;
     public int theData15;
 }
+
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct Public_Data_3
+{
+    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
+    public string theData;
+}
+
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct Public_Data_4
+{
+    public short theData1;
+    public short theData2;
+    public short theData3;
+    public short theData4;
+    public short theData5;
+    public short theData6;
+    public short theData7;
+    public short theData8;
+    public short theData9;
+    public short theData10;
+}

@@ -30,3 +30,10 @@ public struct Register_C_S
     [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
     public string KaiHuName;
 }
+
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct Register_S_C
+{
+    public short flag;
+}
