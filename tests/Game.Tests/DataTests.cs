@@ -7,17 +7,6 @@ using Xunit;
 
 public class DataTests
 {
-    /// <summary>
-    /// The program started on a fresh data root. AppConst fixes its json path the first time it is used, once
-    /// per process; a new test is a new process with its own root, so the path follows the root here.
-    /// </summary>
-    static GameObject Start(Action<string> addContent = null)
-    {
-        GameObject gameManager = TestGame.Start(addContent);
-        AppConst.JsonLoadPath = Util.DataPath + "json/";
-        return gameManager;
-    }
-
     static void Png(string path, int width, int height)
     {
         byte[] d = new byte[24];
@@ -31,7 +20,7 @@ public class DataTests
     [Fact]
     public void JsonReadGetsCellsRowsAndTablesAndMissingOnesReadAsEmpty()
     {
-        Start(root => TestGame.Write(Path.Combine(root, "json", "Shop.unity3d", "Shop.json"),
+        TestGame.Start(root => TestGame.Write(Path.Combine(root, "json", "Shop.unity3d", "Shop.json"),
             "{\"7\": {\"Price\": 12, \"Big\": 9000000000, \"Rate\": \"1.5\", \"Name\": \"Sword\", \"Scale\": [1, 2.5, \"x\"]}, \"8\": {}}"));
         JsonRead json = JsonRead.sInstance;
 
@@ -55,7 +44,7 @@ public class DataTests
     [Fact]
     public void MyGlobelLoadsFromTheBundleThenThePlainPathThenResourcesAndClearEmptiesItsCaches()
     {
-        Start(root =>
+        TestGame.Start(root =>
         {
             Png(Path.Combine(root, "Textures", "ui.unity3d", "icon.png"), 4, 2);
             Png(Path.Combine(root, "Textures", "ui.unity3d", "star.png"), 8, 8);
@@ -129,7 +118,7 @@ public class DataTests
     [Fact]
     public void TheWordFilterBlanksTableWordsAndLoadingTipsComeFromLoadTip()
     {
-        Start();
+        TestGame.Start();
         GameObject field = new GameObject("Input");
         UIInput input = field.AddComponent<UIInput>();
         field.AddComponent<SensitiveWordListener>();
@@ -157,7 +146,7 @@ public class DataTests
     [Fact]
     public void TheGameManagerHandsOnItsDataQueuesEventsAndShowsPopUpsOneAfterAnother()
     {
-        GameObject gameManager = Start(root => TestGame.Lua(root, "Main", "Pop = {}\nfunction Pop.Show(t) shown = (shown or '') .. t .. ';' end"));
+        GameObject gameManager = TestGame.Start(root => TestGame.Lua(root, "Main", "Pop = {}\nfunction Pop.Show(t) shown = (shown or '') .. t .. ';' end"));
         MyGameManager manager = gameManager.GetComponent<MyGameManager>();
         Assert.Same(manager.data, Util.globalData);
         Assert.Same(manager.playerData, Util.playerData);
@@ -186,7 +175,7 @@ public class DataTests
     [Fact]
     public void GlobalEventAndLoadingManagerReachLuasGame()
     {
-        Start(root => TestGame.Lua(root, "Main",
+        TestGame.Start(root => TestGame.Lua(root, "Main",
             "Game = {}\nfunction Game.DispEvent(name, list, count) event = name; eventCount = count end\nfunction Game.ShowPanel(name) panel = name end"));
         GameObject scene = new GameObject("Scene");
         scene.AddComponent<GlobalEvent>();
@@ -201,7 +190,7 @@ public class DataTests
     [Fact]
     public void GameInvokeRunsItsCallbacksOnceAfterItsDelayThenRemovesItself()
     {
-        Start(root => TestGame.Lua(root, "Main", "Inv = {}\nfunction Inv.Fn() fn = (fn or 0) + 1 end\nfunction Inv.Named(a, b) named = a .. b end"));
+        TestGame.Start(root => TestGame.Lua(root, "Main", "Inv = {}\nfunction Inv.Fn() fn = (fn or 0) + 1 end\nfunction Inv.Named(a, b) named = a .. b end"));
         GameObject holder = new GameObject("Holder");
         GameInvoke invoke = holder.AddComponent<GameInvoke>();
         int ran = 0;

@@ -23,7 +23,9 @@ static class TestGame
         if (Util.luaState != null) Util.luaState.Dispose();
         Util.luaState = null;
 
-        Root = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        // One data root for the process, as in the game (AppConst fixes its paths from it once), filled afresh.
+        Root = Path.Combine(Path.GetTempPath(), "game-tests", Environment.ProcessId.ToString());
+        if (Directory.Exists(Root)) Directory.Delete(Root, true);
         Copy(Scene.FindDataRoot(), Root);
         if (addContent != null) addContent(Root);
         GameObject gameManager = Scene.Load(Root, Path.Combine(Root, "persistent"));
