@@ -28,6 +28,7 @@ public class AppFacade : Facade {
     protected override void InitFramework() {
         base.InitFramework();
         RegisterCommand(NotiConst.START_UP, typeof(StartUpCommand));
+        RegisterCommand(NotiConst.DISPATCH_MESSAGE, typeof(SocketCommand));
     }
 
     public void StartUp() {
