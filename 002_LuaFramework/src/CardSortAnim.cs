@@ -72,6 +72,7 @@ public class CardSortAnim : MonoBehaviour {
 			CancelInvoke("SortAnimRun2");
 			// The component removes itself, so each instance animates only once.
 			Destroy(this);
+			return;
 		}
 		grid = gameObject.GetComponent<UIGrid>();
 		grid.cellWidth += everyDis;

@@ -63,6 +63,7 @@ public class LuckJoyManager : MonoBehaviour
     /// <param name="theIndex"></param>
     public void ToStart(int theIndex, Action callBack)
     {
+        if (!canClick) return;
         CallBack = callBack;
         theGetIndex = theIndex;
         BtnEvent();
@@ -73,6 +74,7 @@ public class LuckJoyManager : MonoBehaviour
     /// </summary>
     public void ToStart(int theIndex, string theLuaname, string luaFunName, object obj1, object obj2, object obj3)
     {
+        if (!canClick) return;
         LuaFunName = luaFunName;
         LuaName = theLuaname;
         this.theX[0] = obj1;
@@ -147,8 +149,8 @@ public class LuckJoyManager : MonoBehaviour
             }
         }
 
-        // The Lua target is reset so the next spin started with a plain callback does not call it
-        // again.
+        // The callback and the Lua target are reset so the next spin does not call them again.
+        CallBack = null;
         LuaName = string.Empty;
         LuaFunName = string.Empty;
         theX[0] = null;
