@@ -144,4 +144,208 @@ public class CardTests
         // Nothing playable: flagged singles only.
         Assert.Empty(YB_CardManager.SendCardSS(Hand("7l 9j 12l")));
     }
+
+    static GameObject Spawn(string name)
+    {
+        return (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Test/" + name));
+    }
+
+    static void Prefab(string root, string name, params string[] lines)
+    {
+        TestGame.Write(Path.Combine(root, "Resources", "Test", name + ".prefab"), string.Join("\n", lines));
+    }
+
+    static string Sprite(GameObject go, string child)
+    {
+        return go.transform.FindChild(child).GetComponent<UISprite>().spriteName;
+    }
+
+    [Fact]
+    public void HongShiCardInfoRenamesAndResSpritesItsPartsAndCardMakerDrawsTheFace()
+    {
+        TestGame.Start(root =>
+        {
+            Prefab(root, "HongShiCard", "HongShiCard | HongShiCardInfo", "HongShiCard/NumLab | UISprite",
+                "HongShiCard/NumLab2 | UISprite", "HongShiCard/CardColor | UISprite", "HongShiCard/RedZheZhao | UISprite",
+                "HongShiCard/mask | GameObject active=false | UISprite");
+            Prefab(root, "Card", "Card | CardMaker number_1=@Card/N1 number_2=@Card/N2 f_1=@Card/F1 f_2=@Card/F2 f_3=@Card/F3 f_4=@Card/F4",
+                "Card/N1 | UISprite", "Card/N2 | UISprite", "Card/F1 | UISprite", "Card/F2 | UISprite", "Card/F3 | UISprite",
+                "Card/F4 | UISprite");
+        });
+        GameObject go = Spawn("HongShiCard");
+        HongShiCardInfo card = go.GetComponent<HongShiCardInfo>();
+        card.CardIndex = 10;
+        Assert.Equal("Player0Card_90", go.name);
+        card.CardIndex = 3;
+        Assert.Equal("Player0Card_3", go.name);
+        card.IsSortLeft = false;
+        card.CardIndex = 12;
+        Assert.Equal("Player0Card_09", go.name);
+        card.CardIndex = 20;
+        Assert.Equal("Player0Card_", go.name);
+
+        card.CardShowDepth = 2;
+        Assert.Equal(new[] { 21, 21, 20, 22, 23 }, new[] { "NumLab", "NumLab2", "CardColor", "RedZheZhao", "mask" }
+            .Select(c => go.transform.FindChild(c).GetComponent<UIWidget>().depth));
+
+        card.SetCardNumAndColor(12, 2);
+        Assert.Equal("hong_12", Sprite(go, "NumLab"));
+        Assert.Equal("hong_12", Sprite(go, "NumLab2"));
+        Assert.False(go.transform.FindChild("NumLab2").gameObject.activeSelf);
+        Assert.Equal("HongTao_12", Sprite(go, "CardColor"));
+        card.CardNum = 5;
+        Assert.Equal("hong_5", Sprite(go, "NumLab"));
+        Assert.Equal("HongTao_12", Sprite(go, "CardColor"));
+        card.CardColor = 4;
+        Assert.Equal("MeiHua_5", Sprite(go, "CardColor"));
+        card.CardNum = 7;
+        Assert.Equal("hei_7", Sprite(go, "NumLab"));
+
+        card.CardMask = true;
+        Assert.True(go.transform.FindChild("mask").gameObject.activeSelf);
+        card.CardMask = false;
+        Assert.False(go.transform.FindChild("mask").gameObject.activeSelf);
+        card.CardUpY = true;
+        Assert.Equal(30f, go.transform.localPosition.y);
+        Assert.True(card.CardUpY);
+        card.CardUpY = false;
+        Assert.Equal(0f, go.transform.localPosition.y);
+        card.SetCardTag(3);
+        Assert.Equal("HCardTag03", go.tag);
+        card.SetCardTag(0);
+        Assert.Equal("Untagged", go.tag);
+
+        // CardMaker draws on Start, from the number and suit the card was given.
+        GameObject queen = Spawn("Card"), joker = Spawn("Card"), seven = Spawn("Card");
+        queen.GetComponent<CardMaker>().cardNum = 12;
+        queen.GetComponent<CardMaker>().flower = 3;
+        joker.GetComponent<CardMaker>().cardNum = 14;
+        joker.GetComponent<CardMaker>().flower = 1;
+        seven.GetComponent<CardMaker>().cardNum = 7;
+        seven.GetComponent<CardMaker>().flower = 4;
+        Assert.Equal("", Sprite(queen, "N1"));
+        FrameLoop.Step();
+        Func<GameObject, string> face = c => string.Join(" ", new[] { "N1", "N2", "F1", "F2", "F3", "F4" }.Select(n =>
+        {
+            UISprite sp = c.transform.FindChild(n).GetComponent<UISprite>();
+            return sp.enabled ? sp.spriteName : "-";
+        }));
+        Assert.Equal("R_Q R_Q X3 X3 - 101", face(queen));
+        Assert.Equal("B_001 B_001 - - - 100", face(joker));
+        Assert.Equal("B_7 B_7 X4 X4 X4 -", face(seven));
+    }
+
+    [Fact]
+    public void CardSortAnimGathersTheGridCallsLuaAndSpreadsItAgain()
+    {
+        TestGame.Start(root =>
+        {
+            TestGame.Lua(root, "Main", "function Main() end\nfunction ResortHand() resorted = (resorted or 0) + 1 end");
+            Prefab(root, "Hand", "Hand | UIGrid cellWidth=50", "Hand/c1 | UISprite", "Hand/c2 | UISprite", "Hand/c3 | UISprite");
+        });
+        GameObject hand = Spawn("Hand");
+        UIGrid grid = hand.GetComponent<UIGrid>();
+        CardSortAnim anim = hand.AddComponent<CardSortAnim>();
+        FrameLoop.Step();
+        anim.fun = Util.luaState.GetFunction("ResortHand");
+        anim.StartSortAnim();
+
+        FrameLoop.RunSeconds(0.2f);
+        Assert.InRange(grid.cellWidth, 1f, 49f);
+        Assert.Null(TestGame.Lua("resorted"));
+        Assert.True(FrameLoop.RunUntil(() => TestGame.Lua("resorted") != null, 1f));
+        Assert.Equal(0f, grid.cellWidth);
+        Assert.Equal(0f, hand.transform.FindChild("c3").localPosition.x);
+        FrameLoop.RunSeconds(0.1f);
+        Assert.Equal(0f, grid.cellWidth);
+
+        Assert.True(FrameLoop.RunUntil(() => hand.GetComponent<CardSortAnim>() == null, 2f));
+        FrameLoop.RunSeconds(0.5f);
+        Assert.Equal(50f, grid.cellWidth);
+        Assert.Equal(100f, hand.transform.FindChild("c3").localPosition.x);
+        Assert.Equal(1L, Convert.ToInt64(TestGame.Lua("resorted")));
+    }
+
+    [Fact]
+    public void CardFanPaiAnimFlickersThroughFacesThenSettlesOnTheSuitAndGoes()
+    {
+        TestGame.Start(root => Prefab(root, "FanPai", "FanPai | CardFanPaiAnim", "FanPai/num | UISprite",
+            "FanPai/num2 | UISprite", "FanPai/colorbg | UISprite"));
+        GameObject card = Spawn("FanPai");
+        card.GetComponent<CardFanPaiAnim>().SetSure("9", "HeiTao_");
+        FrameLoop.RunSeconds(2.3f);
+        Assert.Equal("", Sprite(card, "colorbg"));
+
+        List<string> faces = new List<string>();
+        while (card != null && faces.Count < 20)
+        {
+            string face = Sprite(card, "num") + " " + Sprite(card, "colorbg");
+            if (face != " " && (faces.Count == 0 || faces[faces.Count - 1] != face)) faces.Add(face);
+            FrameLoop.Step();
+        }
+        Assert.True(card == null);
+        Assert.InRange(Time.time, 4.0f, 4.3f);
+        Assert.Equal(8, faces.Count);
+        foreach (string f in faces)
+        {
+            string[] p = f.Split(' ');
+            int num = int.Parse(p[0].Substring(p[0].IndexOf('_') + 1));
+            Assert.InRange(num, 3, 15);
+            string suit = p[1].Substring(0, p[1].IndexOf('_') + 1);
+            Assert.Contains(suit, new[] { "HeiTao_", "HongTao_", "FangKuai_", "MeiHua_" });
+            Assert.Equal(suit == "HeiTao_" || suit == "MeiHua_" ? "hei_" + num : "hong_" + num, p[0]);
+            Assert.Equal(suit + num, p[1]);
+        }
+        Assert.StartsWith("hei_", faces[7]);
+        Assert.Contains(" HeiTao_", faces[7]);
+    }
+
+    [Fact]
+    public void LuckJoyManagerStopsInThePrizeSectorAndHandsThePrizeOn()
+    {
+        string items = string.Join(", ", Enumerable.Range(0, 8).Select(i => "@Wheel/Plate/Items/I" + i));
+        string shows = string.Join(", ", Enumerable.Range(0, 8).Select(i => "@Wheel/Show" + i));
+        TestGame.Start(root =>
+        {
+            TestGame.Lua(root, "Main", "require 'Game/Prize'\nfunction Main() end");
+            TestGame.Lua(root, "Game/Prize", "Prize = {}\nfunction Prize.Got(a, b, c) got = { a, b, c == nil } end");
+            List<string> lines = new List<string> { "Wheel | LuckJoyManager duration=4 rotNum=2 zheZhao=@Wheel/ZheZhao " +
+                "theTwRot=@Wheel/Plate theRListCont=@Wheel/Plate/Items theRList=[" + items + "] theR_Show=[" + shows + "]",
+                "Wheel/ZheZhao | GameObject active=false", "Wheel/Plate | TweenRotation enabled=false", "Wheel/Plate/Items" };
+            for (int i = 0; i < 8; i++) lines.Add("Wheel/Plate/Items/I" + i);
+            for (int i = 0; i < 8; i++) lines.Add("Wheel/Show" + i);
+            Prefab(root, "Wheel", lines.ToArray());
+        });
+        GameObject wheel = Spawn("Wheel");
+        LuckJoyManager luck = wheel.GetComponent<LuckJoyManager>();
+        Transform plate = wheel.transform.FindChild("Plate");
+        GameObject zheZhao = wheel.transform.FindChild("ZheZhao").gameObject;
+        Func<int, bool> shown = i => wheel.transform.FindChild("Show" + i).gameObject.activeSelf;
+        Assert.Equal(337.5f, plate.FindChild("Items").localEulerAngles.z, 3);
+
+        // Sector 1 of 8 is 45..90 degrees; a second spin asked for while this one runs is ignored.
+        int first = 0, second = 0;
+        luck.ToStart(1, () => first++);
+        luck.ToStart(5, () => second++);
+        Assert.True(zheZhao.activeSelf);
+        FrameLoop.RunSeconds(2f);
+        Assert.Equal(0, first);
+        Assert.True(FrameLoop.RunUntil(() => !zheZhao.activeSelf, 3f));
+        Assert.InRange(plate.localEulerAngles.z, 45f, 90f);
+        Assert.Equal(1, first);
+        Assert.Equal(0, second);
+        Assert.True(shown(1));
+        Assert.False(shown(5));
+
+        // The Lua form hands the prize to the named function (and not to the earlier C# callback): sector 6 is 270..315.
+        luck.ToStart(6, "Prize", "Got", "gold", 100, null);
+        Assert.False(shown(1));
+        Assert.True(FrameLoop.RunUntil(() => !zheZhao.activeSelf, 5f));
+        Assert.InRange(plate.localEulerAngles.z, 270f, 315f);
+        Assert.True(shown(6));
+        Assert.Equal(1, first);
+        Assert.Equal("gold", TestGame.Lua("got[1]"));
+        Assert.Equal(100L, Convert.ToInt64(TestGame.Lua("got[2]")));
+        Assert.Equal(true, TestGame.Lua("got[3]"));
+    }
 }
