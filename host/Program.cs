@@ -41,6 +41,8 @@ public static class Scene
         gameManager.AddComponent<My_JSonManager>();
         gameManager.AddComponent<MyGameManager>();
         gameManager.AddComponent<LuaFramework.Main>();
+        gameManager.AddComponent<RecvProManager>();
+        gameManager.AddComponent<ConnectSever>();
         return gameManager;
     }
 
