@@ -38,6 +38,7 @@ public static class Scene
 
         GameObject gameManager = new GameObject("GameManager");
         gameManager.AddComponent<LuaFramework.ResourceManager>();
+        gameManager.AddComponent<LuaFramework.PanelManager>().game_parent = camera.transform;
         gameManager.AddComponent<LuaFramework.Main>();
         return gameManager;
     }

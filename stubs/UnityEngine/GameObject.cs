@@ -224,5 +224,13 @@ namespace UnityEngine
         }
 
         internal override void DestroyNow() { FrameLoop.DestroyGameObject(this); }
+
+        /// <summary>The component whose type has this simple name.</summary>
+        public Component GetComponent(string type)
+        {
+            foreach (Component c in components)
+                if (c.GetType().Name == type && !c.destroyed) return c;
+            return null;
+        }
     }
 }

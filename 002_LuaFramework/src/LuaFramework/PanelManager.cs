@@ -110,9 +110,8 @@ namespace LuaFramework {
             }
             yield return new WaitForEndOfFrame();
             GameObject go = (GameObject)Instantiate(prefab);
-            // "Shop" gives the object name "ShopPanel.prefab", which ClosePanel's lookup of
-            // "ShopPanel" does not find. Static panels are closed through CloseStaticPanel.
-            go.name = name;
+            // "Shop" gives the object name "ShopPanel", the Lua table its LuaBehaviour calls.
+            go.name = theName + "Panel";
             // A timed panel destroys itself after theTime seconds and is never listed. Only
             // theTime <= 0 makes a panel closable by name.
             if (theTime > 0)
