@@ -40,6 +40,12 @@ public static class LuaBinder {
         ShowRoomDeskGuanZhanInfo_S_CWrap.Register(L);
         ShowRoomInfo_S_CWrap.Register(L);
         L.BeginModule("LuaFramework");
+        LuaFramework_LuaBehaviourWrap.Register(L);
+        LuaFramework_PanelManagerWrap.Register(L);
+        LuaFramework_LuaHelperPanelWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("UnityEngine");
+        UnityEngine_GameObjectWrap.Register(L);
         L.EndModule();
         L.EndModule();
     }
