@@ -39,6 +39,8 @@ public static class Scene
         GameObject gameManager = new GameObject("GameManager");
         gameManager.AddComponent<LuaFramework.ResourceManager>();
         gameManager.AddComponent<LuaFramework.Main>();
+        gameManager.AddComponent<GameMgrSc>();
+        gameManager.AddComponent<MainMgrSc>();
         return gameManager;
     }
 

@@ -1077,8 +1077,8 @@ public class FightHuiHe : MonoBehaviour {
             if (actor_level[actorIndex] < 21)
             {
                 if (this.pdMpV(150)) return;
-                // Only the enemy defence debuff value is set, while the duration goes to
-                // e_skill_DefBuff_NUM. The debuff is subtracted from e_skill_DefBuff in YAttackE.
+                // The enemy defence debuff lasts three rounds through e_skill_Def_DeBuff_NUM.
+                // The debuff is subtracted from e_skill_DefBuff in YAttackE.
                 // For example, 1 - 0.4 leaves 60% of enemy defence.
                 this.e_skill_Def_DeBuff = 0.2f;
                 this.actor_MP[this.actorIndex] = this.actor_MP[this.actorIndex] - 150;
@@ -1119,7 +1119,7 @@ public class FightHuiHe : MonoBehaviour {
                 this.e_skill_Def_DeBuff = 0.8f;
                 this.actor_MP[this.actorIndex] = this.actor_MP[this.actorIndex] - 350;
             }
-            this.e_skill_DefBuff_NUM = 3;
+            this.e_skill_Def_DeBuff_NUM = 3;
             aSkillText = "\n" + FightStringSrc.GetSkillMiaoShu(menpai, 5);
 
         }
