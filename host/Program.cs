@@ -44,6 +44,8 @@ public static class Scene
         gameManager.AddComponent<LuaFramework.Main>();
         gameManager.AddComponent<RecvProManager>();
         gameManager.AddComponent<ConnectSever>();
+        gameManager.AddComponent<GameMgrSc>();
+        gameManager.AddComponent<MainMgrSc>();
         return gameManager;
     }
 
