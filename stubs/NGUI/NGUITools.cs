@@ -35,14 +35,24 @@ public static class NGUIText
         return Measure(encoding ? StripColours(text) : text, 0, fontSize);
     }
 
-    /// <summary>Size of text at the given font size, wrapped to lines of at most maxWidth.</summary>
+    /// <summary>Where text at the given font size, wrapped to lines of at most maxWidth, ends: x is the end of its
+    /// last line, y the 0-based index of that line (the form the project's label code places sprites by).</summary>
     public static Vector2 CalculatePrintedSize(string text, int maxWidth, int size)
     {
-        return Measure(text, maxWidth, size);
+        Vector2 end;
+        Measure(text, maxWidth, size, out end);
+        return end;
     }
 
     static Vector2 Measure(string text, int maxWidth, int size)
     {
+        Vector2 end;
+        return Measure(text, maxWidth, size, out end);
+    }
+
+    static Vector2 Measure(string text, int maxWidth, int size, out Vector2 end)
+    {
+        end = Vector2.zero;
         if (string.IsNullOrEmpty(text)) return Vector2.zero;
         float widest = 0f, line = 0f;
         int lines = 1;
@@ -63,6 +73,7 @@ public static class NGUIText
             line += advance;
             if (line > widest) widest = line;
         }
+        end = new Vector2(line, lines - 1);
         return new Vector2(widest, lines * size);
     }
 

@@ -1,4 +1,5 @@
-// Stand-in for Unity's Application: data paths (stand-in setters), platform, quit flag, log callbacks.
+// Stand-in for Unity's Application: data paths (stand-in setters), platform, network reachability, quit flag,
+// log callbacks.
 using System;
 using System.IO;
 
@@ -9,6 +10,8 @@ namespace UnityEngine
         OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11,
         LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17
     }
+
+    public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
 
     public static class Application
     {
@@ -80,6 +83,7 @@ namespace UnityEngine
         {
             QuitRequested = false;
             currentPlatform = DefaultPlatform;
+            reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         }
 
         internal static void Raise(string condition, string trace, LogType type)
@@ -89,6 +93,14 @@ namespace UnityEngine
             try { h(condition, trace, type); }
             catch (Exception e) { Console.WriteLine("Exception in a log callback: " + e); }
         }
+
+        static NetworkReachability reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+
+        /// <summary>How the device reaches the network; a desktop on a LAN until the host or a test says otherwise.</summary>
+        public static NetworkReachability internetReachability { get { return reachability; } }
+
+        /// <summary>Stand-in only: the network the game believes it is on.</summary>
+        public static void SetInternetReachability(NetworkReachability value) { reachability = value; }
 
         static string Clean(string p) { return p.Replace('\\', '/').TrimEnd('/'); }
 
