@@ -7,16 +7,6 @@ using Xunit;
 
 public class DataTests
 {
-    static void Png(string path, int width, int height)
-    {
-        byte[] d = new byte[24];
-        new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(d, 0);
-        d[19] = (byte)width;
-        d[23] = (byte)height;
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllBytes(path, d);
-    }
-
     [Fact]
     public void JsonReadGetsCellsRowsAndTablesAndMissingOnesReadAsEmpty()
     {
@@ -46,10 +36,10 @@ public class DataTests
     {
         TestGame.Start(root =>
         {
-            Png(Path.Combine(root, "Textures", "ui.unity3d", "icon.png"), 4, 2);
-            Png(Path.Combine(root, "Textures", "ui.unity3d", "star.png"), 8, 8);
-            Png(Path.Combine(root, "plain.unity3d", "icon.png"), 16, 16);
-            Png(Path.Combine(root, "Resources", "Textures", "res", "icon.png"), 32, 32);
+            TestGame.Png(Path.Combine(root, "Textures", "ui.unity3d", "icon.png"), 4, 2);
+            TestGame.Png(Path.Combine(root, "Textures", "ui.unity3d", "star.png"), 8, 8);
+            TestGame.Png(Path.Combine(root, "plain.unity3d", "icon.png"), 16, 16);
+            TestGame.Png(Path.Combine(root, "Resources", "Textures", "res", "icon.png"), 32, 32);
             TestGame.Write(Path.Combine(root, "Audios", "sfx.unity3d", "click.wav"), "RIFF\0\0\0\0WAVE");
             TestGame.Write(Path.Combine(root, "Resources", "Audios", "res", "bell.wav"), "RIFF\0\0\0\0WAVE");
             TestGame.Write(Path.Combine(root, "Models", "ScenesModels", "hall.unity3d", "Table.prefab"), "Table | UISprite spriteName=wood");

@@ -70,25 +70,14 @@ function Game.ToGamePanel(i) panel = i end
         return string.Join("\n", lines);
     }
 
-    /// <summary>A PNG header is all the engine stand-in reads of a picture: its size.</summary>
-    static void Png(string path, int width)
-    {
-        byte[] b = new byte[24];
-        new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(b, 0);
-        b[19] = (byte)width;
-        b[23] = 1;
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllBytes(path, b);
-    }
-
     static GameMgrSc StartGame()
     {
         GameObject gm = TestGame.Start(root =>
         {
             TestGame.Lua(root, "Main", GameLua);
             TestGame.Write(Path.Combine(root, "Resources", "FightPanel.prefab"), FightPrefab());
-            Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "a7.png"), 7);
-            Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "yuyangzi.png"), 13);
+            TestGame.Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "a7.png"), 7, 1);
+            TestGame.Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "yuyangzi.png"), 13, 1);
         });
         return gm.GetComponent<GameMgrSc>();
     }

@@ -47,6 +47,17 @@ static class TestGame
         File.WriteAllText(path, text);
     }
 
+    /// <summary>A picture as the engine stand-in reads it: a PNG header, which gives its size.</summary>
+    public static void Png(string path, int width, int height)
+    {
+        byte[] d = new byte[24];
+        new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(d, 0);
+        d[19] = (byte)width;
+        d[23] = (byte)height;
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllBytes(path, d);
+    }
+
     public static object Lua(string expression)
     {
         return Util.luaState.DoString("return " + expression)[0];

@@ -482,16 +482,6 @@ public class UiTests
         Assert.Equal("change3;fire0;dui1;fire0;fire5;send;dui2;", TestGame.Lua("log"));
     }
 
-    static void Png(string path, int width)
-    {
-        byte[] d = new byte[24];
-        new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(d, 0);
-        d[19] = (byte)width;
-        d[23] = 1;
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllBytes(path, d);
-    }
-
     /// <summary>The frame a texture widget shows, by asset name (bundle textures are copies).</summary>
     static string Shown(UITexture t)
     {
@@ -503,8 +493,8 @@ public class UiTests
     {
         TestGame.Start(root =>
         {
-            for (int i = 0; i < 3; i++) Png(Path.Combine(root, "Textures", "Anim.unity3d", "f" + i + ".png"), 10 + i);
-            for (int i = 0; i < 4; i++) Png(Path.Combine(root, "Resources", "Texture", "UISeqyence", "Fx", i + ".png"), 20 + i);
+            for (int i = 0; i < 3; i++) TestGame.Png(Path.Combine(root, "Textures", "Anim.unity3d", "f" + i + ".png"), 10 + i, 1);
+            for (int i = 0; i < 4; i++) TestGame.Png(Path.Combine(root, "Resources", "Texture", "UISeqyence", "Fx", i + ".png"), 20 + i, 1);
         });
         List<string> names = new List<string> { "f0", "f1", "f2" };
         UiTexturePlayAnim once = Inactive<UiTexturePlayAnim>("Once", out GameObject onceGo);
