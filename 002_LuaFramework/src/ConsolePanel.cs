@@ -31,7 +31,7 @@ public class ConsolePanel : MonoBehaviour
         { LogType.Warning, "[FFFF00]" },
     };
 	
-	void Start()
+	void Awake()
 	{
 		uiListText = transform.FindChild("BG/ListBg/ListText").GetComponent<UITextList>();
 		IsFirst = true;
@@ -96,7 +96,7 @@ public class ConsolePanel : MonoBehaviour
 	
 	IEnumerator WriteLog(string str)
 	{
-		// The first write after Start deletes the previous file, so the file holds only this run's
+		// The first write after Awake deletes the previous file, so the file holds only this run's
 		// log.
 		if(IsFirst)
 		{

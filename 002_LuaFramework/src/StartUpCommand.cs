@@ -12,6 +12,11 @@ public class StartUpCommand : ControllerCommand {
         // Ends here when the environment check fails.
         if (!Util.CheckEnvironment()) return;
 
+        // The resource manager on "GameManager" fills its keep-list, then its callback starts Lua.
+        GameObject.Find("GameManager").GetComponent<ResourceManager>().initialize(StartLua);
+    }
+
+    void StartLua() {
         // Lua: files come from the Lua bundles of the data root, the Wrap classes are registered, and the
         // entry script Main runs with its Main() function.
         LuaLoader loader = new LuaLoader();

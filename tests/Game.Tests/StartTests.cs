@@ -17,11 +17,12 @@ public class StartTests
     [Fact]
     public void TheConsoleUnderTheCameraListsLogLinesAndItsButtonsWork()
     {
-        TestGame.Start();
+        TestGame.Start(root => TestGame.Lua(root, "Main", "function Main() print('lua up') end"));
         Transform console = GameObject.Find("Camera").transform.FindChild("ConsolePanel");
         Assert.NotNull(console);
         Assert.True(Child("BG").gameObject.activeSelf);
         UILabel list = Child("BG/ListBg/ListText").GetComponent<UILabel>();
+        Assert.Contains("[ffffff]lua up", list.text);
 
         Debug.LogWarning("low fuel");
         Debug.LogError("engine out");
@@ -58,6 +59,25 @@ public class StartTests
 
         AppFacade.Instance.StartUp();
         Assert.Equal(1.0, TestGame.Lua("started"));
+    }
+
+    [Fact]
+    public void ClearKeepsTheBundlesOfTheStartsKeepListAndUnloadsTheRest()
+    {
+        GameObject gameManager = TestGame.Start(root =>
+        {
+            foreach (string name in new[] { "popup", "fonts", "cardatlas", "other" })
+                TestGame.Write(Path.Combine(root, name + ".unity3d", "A.txt"), name);
+        });
+        ResourceManager resources = gameManager.GetComponent<ResourceManager>();
+        AssetBundle popup = resources.LoadBundle("popup"), fonts = resources.LoadBundle("Fonts");
+        AssetBundle atlas = resources.LoadBundle("cardAtlas"), other = resources.LoadBundle("other");
+
+        MyGlobel.Clear();
+        Assert.True(popup != null);
+        Assert.True(fonts != null);
+        Assert.True(atlas != null);
+        Assert.True(other == null);
     }
 
     /// <summary>InputControl looks at the keys once every 60 frames: the key goes down on that frame.</summary>

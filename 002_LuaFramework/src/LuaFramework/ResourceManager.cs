@@ -5,8 +5,8 @@ using UnityEngine;
 namespace LuaFramework {
     public class ResourceManager : MonoBehaviour {
         /// <summary>
-        /// Full paths kept loaded by Clear. They are matched by exact string against the uri keys
-        /// of theBundleDic, so case and prefix must match what LoadBund receives.
+        /// Full paths kept loaded by Clear, matched by exact string against the uri keys of
+        /// theBundleDic: lower case, as LoadBundle keys them.
         /// </summary>
         static List<string> DontUnloadBundle = new List<string>();
         static Dictionary<string, AssetBundle> theBundleDic = new Dictionary<string,AssetBundle>();
@@ -18,9 +18,9 @@ namespace LuaFramework {
 
         void InItDontUnloadBundle()
         {
-            if (!DontUnloadBundle.Contains(Util.DataPath + "Fonts.unity3d"))
+            if (!DontUnloadBundle.Contains(Util.DataPath + "fonts.unity3d"))
             {
-                DontUnloadBundle.Add(Util.DataPath + "Fonts.unity3d");
+                DontUnloadBundle.Add(Util.DataPath + "fonts.unity3d");
             }
             if (!DontUnloadBundle.Contains(Util.DataPath + "loading.unity3d"))
             {
@@ -50,9 +50,9 @@ namespace LuaFramework {
             {
                 DontUnloadBundle.Add(Util.DataPath + "headuiatlas.unity3d");
             }
-            if (!DontUnloadBundle.Contains(Util.DataPath + "cardAtlas.unity3d"))
+            if (!DontUnloadBundle.Contains(Util.DataPath + "cardatlas.unity3d"))
             {
-                DontUnloadBundle.Add(Util.DataPath + "cardAtlas.unity3d");
+                DontUnloadBundle.Add(Util.DataPath + "cardatlas.unity3d");
             }
         }
 
