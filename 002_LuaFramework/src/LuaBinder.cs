@@ -42,7 +42,7 @@ public static class LuaBinder {
         L.BeginModule("LuaFramework");
         LuaFramework_LuaBehaviourWrap.Register(L);
         LuaFramework_PanelManagerWrap.Register(L);
-        LuaFramework_LuaHelperPanelWrap.Register(L);
+        LuaFramework_LuaHelperWrap.Register(L);
         L.EndModule();
         L.BeginModule("UnityEngine");
         UnityEngine_GameObjectWrap.Register(L);

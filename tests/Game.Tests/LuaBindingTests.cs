@@ -1,4 +1,5 @@
 using LuaFramework;
+using UnityEngine;
 using Xunit;
 
 public class LuaBindingTests
@@ -76,5 +77,25 @@ return err(function() DorrirexNetPro.New(1) end),
         Assert.EndsWith("attempt to index userName on a nil value", (string)errors[4]);
         Assert.EndsWith("field or property 'nothing' does not exist", (string)errors[5]);
         Assert.Equal(5.0, TestGame.Lua("DorrirexNetPro.New().data1 + 5"));
+    }
+
+    [Fact]
+    public void LuaHelperGivesLuaTypesManagersAndCallbacks()
+    {
+        GameObject gameManager = TestGame.Start(root => TestGame.Lua(root, "Main", @"
+local H = LuaFramework.LuaHelper
+found = { H.GetType('UnityEngine.GameObject'), H.GetType('No.Such') == nil, H.GetMyGameManager(),
+          H.GetConnectSeverManager(), H.GetResManager(), H.GetNetManager() == nil, H.GetPanelManager() }
+act = H.Action(function() ran = (ran or 0) + 1 end)
+H.OnJsonCallFunc('{""a"":1}', function(text) json = text end)
+local ok, m = pcall(function() H.GetNetManager(1) end)
+argError = m"));
+        Assert.Equal(new object[] { typeof(GameObject), true, gameManager.GetComponent<GameMgrSc>(), gameManager.GetComponent<ConnectSever>(),
+            gameManager.GetComponent<ResourceManager>(), true, gameManager.GetComponent<PanelManager>() },
+            Util.luaState.DoString("return table.unpack(found)"));
+        ((System.Action)TestGame.Lua("act"))();
+        Assert.Equal(1.0, TestGame.Lua("ran"));
+        Assert.Equal("{\"a\":1}", TestGame.Lua("json"));
+        Assert.EndsWith("no overload for method 'GetNetManager' takes '1' arguments", (string)TestGame.Lua("argError"));
     }
 }
