@@ -11,7 +11,8 @@ using LuaFramework;
 /// headLen is the length field, sendHeadLen the word after it (counted in n, left out of the body), the id sits
 /// at offset mainAgreement and is mainAgreement bytes wide; RecvProManager hands id + struct bytes on as the body.
 /// Sends go through RecvProManager's send queue; received bytes are read on the connection's own thread and
-/// its whole frames handed to RecvProManager.SplitPackage (a frame's tail waits for the next read).
+/// its whole frames handed to RecvProManager.SplitPackage (a frame's tail waits for the next read; an empty
+/// frame is dropped).
 /// </summary>
 public class SocketHelper
 {
@@ -63,6 +64,12 @@ public class SocketHelper
                 while (end + headLen <= have)
                 {
                     short len = BitConverter.ToInt16(buffer, end);
+                    if (len == 0)
+                    {
+                        Array.Copy(buffer, end + headLen, buffer, end, have - end - headLen);
+                        have -= headLen;
+                        continue;
+                    }
                     if (len <= 0 || end + headLen + len > have) break;
                     end += headLen + len;
                 }

@@ -147,6 +147,18 @@ function Game.ShowNotifyPanel(text, yes, no, action) calls[#calls + 1] = text ..
     }
 
     [Fact]
+    public void AZeroLengthFrameIsDroppedAndTheFramesAfterItReachLua()
+    {
+        using Server server = new Server();
+        Start(server);
+        Socket login = server.Accept();
+
+        login.Send(new byte[2].Concat(Frame(2, 7)).Concat(Frame(4, 1)).ToArray());
+        Assert.True(Wait(() => Got() == 2));
+        Assert.Equal(new object[] { 2.0, 4.0 }, new[] { TestGame.Lua("got[1][2]"), TestGame.Lua("got[2][2]") });
+    }
+
+    [Fact]
     public void AStructSentThroughSocketHelperReachesTheServerFramedAsRecvProManagerReadsIt()
     {
         using Server server = new Server();
