@@ -19,7 +19,7 @@ public abstract class UITweener : MonoBehaviour
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     // Play direction, the factor the current run started from, and seconds since the run began
-    // (the run begins at the tween's first Update; later runs at PlayForward/PlayReverse).
+    // (the tween's first Update counts its own frame's time; later runs begin at PlayForward/PlayReverse).
     Direction mDirection = Direction.Forward;
     bool mStarted;
     float mStartFactor;
@@ -57,10 +57,7 @@ public abstract class UITweener : MonoBehaviour
             mElapsed = 0;
             mStartFactor = mFactor;
         }
-        else
-        {
-            mElapsed += ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;
-        }
+        mElapsed += ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;
         if (mElapsed + Epsilon < delay) return;
 
         float sign = mDirection == Direction.Reverse ? -1f : 1f;

@@ -309,7 +309,7 @@ public class CardTests
         {
             TestGame.Lua(root, "Main", "require 'Game/Prize'\nfunction Main() end");
             TestGame.Lua(root, "Game/Prize", "Prize = {}\nfunction Prize.Got(a, b, c) got = { a, b, c == nil } end");
-            List<string> lines = new List<string> { "Wheel | LuckJoyManager duration=4 rotNum=2 zheZhao=@Wheel/ZheZhao " +
+            List<string> lines = new List<string> { "Wheel | LuckJoyManager duration=4 rotNum=10 zheZhao=@Wheel/ZheZhao " +
                 "theTwRot=@Wheel/Plate theRListCont=@Wheel/Plate/Items theRList=[" + items + "] theR_Show=[" + shows + "]",
                 "Wheel/ZheZhao | GameObject active=false", "Wheel/Plate | TweenRotation enabled=false", "Wheel/Plate/Items" };
             for (int i = 0; i < 8; i++) lines.Add("Wheel/Plate/Items/I" + i);
@@ -323,7 +323,8 @@ public class CardTests
         Func<int, bool> shown = i => wheel.transform.FindChild("Show" + i).gameObject.activeSelf;
         Assert.Equal(337.5f, plate.FindChild("Items").localEulerAngles.z, 3);
 
-        // Sector 1 of 8 is 45..90 degrees; a second spin asked for while this one runs is ignored.
+        // Sector 1 of 8 is 45..90 degrees; the plate stops where the tween ends, not a frame (18 degrees) short of it.
+        // A second spin asked for while this one runs is ignored.
         int first = 0, second = 0;
         luck.ToStart(1, () => first++);
         luck.ToStart(5, () => second++);

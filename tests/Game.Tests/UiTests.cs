@@ -126,7 +126,7 @@ public class UiTests
         Assert.Null(a.GetComponent<TweenAlpha>());
         Assert.Null(p.GetComponent<TweenPosition>());
         // AlphaRun at 1 s (frame 51): shown, a fresh tween plays the saved settings from the start.
-        FrameLoop.Run(23);
+        FrameLoop.Run(22);
         Assert.True(a.enabled);
         Assert.Equal(0.1f, a.alpha, 4);
         Assert.Equal(5f, p.transform.localPosition.y, 3);
