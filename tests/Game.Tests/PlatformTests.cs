@@ -260,10 +260,11 @@ ChatPanel/Input/Atlases/Sample | UISprite atlas=@ChatPanel/FaceBag_001");
         Assert.Equal(new Vector3(15 * 3 + 4, 0, 0), face.transform.localPosition);
         Assert.NotNull(face.GetComponent<UiSpritePlayAnim>());
 
-        // A face of a pack not owned, typed in, is taken out of the input.
-        input.value = "hi #X001_002#X002_001";
-        Assert.Equal("hi #X001_002", input.value);
+        // A face of a pack not owned, typed in, is taken out of the input; the owned one after it is drawn once.
+        input.value = "ok #X002_001 #X001_001";
+        Assert.Equal("ok  #X001_001", input.value);
         Assert.DoesNotContain(label.GetComponentsInChildren<UISprite>(), s => s.spriteName == "#002_001");
+        Assert.Single(label.GetComponentsInChildren<UISprite>(), s => s.spriteName == "#001_001");
     }
 
     [Fact]
