@@ -59,11 +59,11 @@ public class GameMgrSc : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Plays clip name of the Audios bundle bund as the background music, on this object's AudioSource.
+	/// Plays clip name of the Audios bundle bund (MyGlobel.LoadAudio) as the background music, on this
+	/// object's AudioSource.
 	/// </summary>
 	public void SetMapBackMusic(string bund, string name, bool loop, int volume) {
-		AssetBundle bundle = LuaFramework.Util.LoadBund(LuaFramework.Util.DataPath + LuaFramework.AppConst.AudiosPath + bund + LuaFramework.AppConst.ExtName);
-		AudioClip clip = bundle == null ? null : bundle.LoadAsset(name) as AudioClip;
+		AudioClip clip = MyGlobel.LoadAudio(bund, name);
 		if (clip == null) {
 			Debug.LogWarning("Music not found: " + bund + "/" + name);
 			return;

@@ -76,8 +76,9 @@ function Game.ToGamePanel(i) panel = i end
         {
             TestGame.Lua(root, "Main", GameLua);
             TestGame.Write(Path.Combine(root, "Resources", "FightPanel.prefab"), FightPrefab());
-            TestGame.Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "a7.png"), 7, 1);
+            TestGame.Png(Path.Combine(root, "Resources", "Textures", "NpcTexture", "a7.png"), 7, 1);
             TestGame.Png(Path.Combine(root, "Textures", "NpcTexture.unity3d", "yuyangzi.png"), 13, 1);
+            TestGame.Write(Path.Combine(root, "Resources", "Audios", "bgm", "fight.wav"), "RIFF\0\0\0\0WAVE");
         });
         return gm.GetComponent<GameMgrSc>();
     }
@@ -127,13 +128,15 @@ function Game.ToGamePanel(i) panel = i end
         UnityEngine.Random.InitState(3);
         FightHuiHe f = Open();
 
-        // Set-up: NPCData's fighter twice, told apart; the leader from Lua with the equipment bonuses.
+        // Set-up: NPCData's fighter twice, told apart; the leader from Lua with the equipment bonuses; his picture
+        // and the music found in Resources when no bundle has them.
         Assert.Equal(new[] { 2, 1 }, new[] { f.enemyCount, f.actorCount });
         Assert.Equal("玉阳子甲", Label(f, "Enemies/enemyImage1/LabName"));
         Assert.Equal("玉阳子乙", Label(f, "Enemies/enemyImage2/LabName"));
         Assert.False(f.enemyImage[2].gameObject.activeSelf);
         Assert.Equal("Hero", Label(f, "Actors/frImage0/LabName"));
         Assert.Equal(new[] { 7, 13 }, new[] { f.actorImage[0].width, f.enemyImage[0].width });
+        Assert.True(gmg.GetComponent<AudioSource>().isPlaying);
         Assert.Equal("4000/4000", f.lab_enemy_hp[1].text);
         Assert.Equal(new[] { 1200f, 1000f }, new[] { Get<float[]>(f, "actor_MaxHp")[0], Get<float[]>(f, "actor_MaxMp")[0] });
         Assert.Equal(1, Get<int[]>(f, "actorAttType")[0]);

@@ -6,12 +6,11 @@ namespace LuaFramework {
     /// </summary>
     public static partial class Util {
         /// <summary>
-        /// Shows texture name of the Textures bundle bund (Textures/bund.unity3d) on
+        /// Shows texture name of the Textures bundle bund (MyGlobel.LoadTexture) on
         /// the object's UITexture. A missing bundle or texture is logged and leaves the widget as it was.
         /// </summary>
         public static void SetUITexture(GameObject go, string bund, string name) {
-            AssetBundle bundle = LoadBund(DataPath + AppConst.TexturesPath + bund + AppConst.ExtName);
-            Texture texture = bundle == null ? null : bundle.LoadAsset(name) as Texture;
+            Texture texture = MyGlobel.LoadTexture(bund, name);
             if (texture == null) {
                 Debug.LogWarning("Texture not found: " + bund + "/" + name);
                 return;
