@@ -2,7 +2,7 @@ using LuaInterface;
 
 /// <summary>
 /// Registers every Wrap class in the build into Lua: the LuaFramework classes under the LuaFramework table,
-/// the rest as globals.
+/// GameObject under UnityEngine, the rest as globals.
 /// </summary>
 public static class LuaBinder {
     public static void Bind(LuaState L) {
