@@ -89,6 +89,7 @@ public class ANav {
         {
             SeTbar(boxCell);
         }
+        boxCell[info.r, info.l].isBar = info.isbar;
         bool[,] tmp = AData[boxCell];
         tmp[info.r, info.l] = info.isbar;
     }

@@ -32,6 +32,7 @@ public class AnimPlayer : MonoBehaviour
 
     public void StartAnim()
     {
+        index = 0;
         // Both counts are divisors below; with either at zero no material is set up and nothing
         // plays.
         if (RowCount != 0 && ColCount != 0)
@@ -76,9 +77,9 @@ public class AnimPlayer : MonoBehaviour
     /// </summary>
     public void Stop()
     {
+        index = 0;
         if (IsInvoking("PlayAnim"))
         {
-            index = 0;
             this.CancelInvoke("PlayAnim");
         }
     }

@@ -1,7 +1,7 @@
 using UnityEngine;
 /// <summary>
-/// Shows random faces on this card at intervals, then the suit passed to SetSure with a random
-/// number, then destroys the object.
+/// Shows random faces on this card at intervals, then the card passed to SetSure, then destroys
+/// the object.
 /// </summary>
 public class CardFanPaiAnim : MonoBehaviour 
 {
@@ -27,18 +27,17 @@ public class CardFanPaiAnim : MonoBehaviour
 
     void SetDestroy( string numstr, string colorstr)
     {
-        // Only the suit prefix passed in is kept. The number is drawn at random and numstr is
-        // overwritten. HeiTao_ and MeiHua_ use "hei_" number sprites; any other value, empty
-        // included, uses "hong_".
+        // numstr becomes the number sprite. HeiTao_ and MeiHua_ use "hei_" number sprites; any
+        // other value, empty included, uses "hong_".
         if ( colorstr.Equals("HeiTao_") || colorstr.Equals("MeiHua_") )
         {
-            string theNum = getRandomNum();
+            string theNum = numstr;
             numstr = "hei_" + theNum;
             colorstr += theNum;
         }
         else
         {
-            string theNum = getRandomNum();
+            string theNum = numstr;
             numstr = "hong_" + theNum;
             colorstr += theNum;
         }

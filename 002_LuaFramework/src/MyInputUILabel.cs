@@ -237,7 +237,6 @@ public class MyInputUILabel : MonoBehaviour
                     if (theSize.x + faceWH > width)
                     {
                         sb.Append("\n");
-                        i++;
 
                         nowLowWidth = 0f;
                         nowLowCount = theSize.y + 1;

@@ -10,7 +10,7 @@ public class UITweenColorAnim : MonoBehaviour {
 
 	/// <summary>
 	/// Tweens from the previous colour to the current one, then chains to the next pair after the
-	/// duration plus 0.1 seconds.
+	/// delay, the duration and 0.1 seconds.
 	/// </summary>
 	private void Run ()
 	{
@@ -24,7 +24,7 @@ public class UITweenColorAnim : MonoBehaviour {
 		index++;
 		if(index < vectorList.Count)
 		{
-			Invoke("Run",mDuration + 0.1f);
+			Invoke("Run",mDelayTime + mDuration + 0.1f);
 		}
 		else{
 			// Destroy only completes at frame end, so the PlayForward call below still runs.

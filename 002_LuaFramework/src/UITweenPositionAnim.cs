@@ -24,10 +24,10 @@ public class UITweenPositionAnim : MonoBehaviour {
 		tweenposition.PlayForward();
 		index ++;
 		// With 3 points there are two legs, the second starting 1.1 seconds after the first at the
-		// default duration.
+		// default delay and duration.
 		if(index < vectorList.Count)
 		{
-			Invoke("Run",mDuration + 0.1f);
+			Invoke("Run",mDelayTime + mDuration + 0.1f);
 		}
 		else{
 			Destroy( this );

@@ -36,9 +36,8 @@ public class UITweenRotationAnim : MonoBehaviour
 
         if (index < vectorList.Count)
         {           
-            // Each next leg is scheduled 0.1 s after this leg's duration; mDelayTime is not added,
-            // so a nonzero delay makes legs overlap.
-            base.Invoke("Run", this.mDuration + 0.1f);
+            // Each next leg is scheduled 0.1 s after this leg's delay and duration.
+            base.Invoke("Run", this.mDelayTime + this.mDuration + 0.1f);
         }
         else
         {

@@ -31,8 +31,9 @@ public class UITweenScaleAnim : MonoBehaviour
 
         if (index < vectorList.Count)
         {
-            // With 3 points and mDuration 1, the second leg starts about 1.1 s after the first.
-            base.Invoke("Run", this.mDuration + 0.1f);
+            // With 3 points, mDuration 1 and no delay, the second leg starts about 1.1 s after
+            // the first.
+            base.Invoke("Run", this.mDelayTime + this.mDuration + 0.1f);
         }
         else
         {

@@ -176,9 +176,8 @@ public class YB_CardManager : MonoBehaviour {
             }
             // For groups of three, cards with liang or jiu set are moved out of the group first.
             // If fewer than two were flagged and the total is still at least two, the rest are
-            // added back. The entries written to resultMem are keyed by the card counter, not by
-            // num, and each value is the group after removal. A lookup by num, as in DuiX, finds
-            // these entries only where a counter happens to equal that num.
+            // added back. The entry written to resultMem is keyed by num, and its value is the
+            // group after removal.
             if (dic[indexkey].Count == 3)
             {
                 Dictionary<int, YanBian_Card> childTemp = new Dictionary<int, YanBian_Card>();
@@ -198,9 +197,7 @@ public class YB_CardManager : MonoBehaviour {
                         dic[indexkey].Remove(indexL[i]);
                     }
                 }
-                // With exactly one flagged card and two plain ones, count is 3, so all three
-                // counters become keys. With three flagged and none left, neither branch writes
-                // anything.
+                // With three flagged and none left, neither branch writes anything.
                 if (childTemp.Count < 2)
                 {
                     int count = childTemp.Count + dic[indexkey].Count;
@@ -214,21 +211,21 @@ public class YB_CardManager : MonoBehaviour {
 
                     foreach (int reindex in childTemp.Keys)
                     {
-                        resultMem.Add(reindex, dic[indexkey]);
+                        resultMem[indexkey] = dic[indexkey];
                     }
                 }
                 else if (childTemp.Count == 2)
                 {
                     foreach (int iexkey in childTemp.Keys)
                     {
-                        resultMem.Add(iexkey, dic[indexkey]);
+                        resultMem[indexkey] = dic[indexkey];
                     }
                 }
 
 
             }
             // Groups of four follow the same removal rule as groups of three. When exactly two are
-            // flagged, the plain cards are added too, so up to four counters are written.
+            // flagged, the plain cards are added too.
             if (dic[indexkey].Count == 4)
             {
                 Dictionary<int, YanBian_Card> childTemp = new Dictionary<int, YanBian_Card>();
@@ -261,7 +258,7 @@ public class YB_CardManager : MonoBehaviour {
 
                     foreach (int reindex in childTemp.Keys)
                     {
-                        resultMem.Add(reindex, dic[indexkey]);
+                        resultMem[indexkey] = dic[indexkey];
                     }
                 }
                 else if (childTemp.Count == 2)
@@ -272,7 +269,7 @@ public class YB_CardManager : MonoBehaviour {
                     }
                     foreach (int iexkey in childTemp.Keys)
                     {
-                        resultMem.Add(iexkey, dic[indexkey]);
+                        resultMem[indexkey] = dic[indexkey];
                     }
                 }
 

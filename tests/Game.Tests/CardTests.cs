@@ -59,6 +59,8 @@ public class CardTests
     [Theory]
     [InlineData("7", "8 9 9 9", false, "8|9|9 9 9")]
     [InlineData("7 7", "5 8 8 6", false, "8 8")]
+    [InlineData("6 6", "4 4 9 9 9", false, "9 9 9|9 9 9")]
+    [InlineData("6 6", "3 4 5 7 8 9 10 11 11 11", false, "11 11 11|11 11 11")]
     [InlineData("5 6 7", "3 4 5 6 7 8 9", false, "6 7 8")]
     [InlineData("3 3 4 4 5 5", "4 4 5 5 6 6 7 7", false, "4 4 5 5 6 6")]
     [InlineData("5 5 5", "4 4 4 9 9 9 6", false, "9 9 9")]
@@ -89,6 +91,10 @@ public class CardTests
 
         Assert.Equal("6 6l", Text(YB_CardManager.GetMemCardType_DuiX(Hand("6 6l 7 7j"), 6)));
         Assert.Empty(YB_CardManager.GetMemCardType_DuiX(Hand("6 6l 7 7j"), 7));
+        // Groups of three and four are keyed by their number too.
+        Assert.Equal("11 11 11", Text(YB_CardManager.GetMemCardType_DuiX(Hand("3 4 5 7 8 9 10 11 11 11"), 11)));
+        Assert.Empty(YB_CardManager.GetMemCardType_DuiX(Hand("3 4 5 7 8 9 10 11 11 11"), 7));
+        Assert.Equal("11 11 11 11", Text(YB_CardManager.GetMemCardType_DuiX(Hand("3 11 11 11 11"), 11)));
 
         Assert.Equal("14 4 4", Text(YB_CardManager.GetMemCardType_44A(Hand("4 14 4"))));
         Assert.Equal("14j 4j 4j", Text(YB_CardManager.GetMemCardType_44A(Hand("14 4 14j 4j 4 4j"))));
@@ -267,12 +273,12 @@ public class CardTests
     }
 
     [Fact]
-    public void CardFanPaiAnimFlickersThroughFacesThenSettlesOnTheSuitAndGoes()
+    public void CardFanPaiAnimFlickersThroughFacesThenSettlesOnTheCardAndGoes()
     {
         TestGame.Start(root => Prefab(root, "FanPai", "FanPai | CardFanPaiAnim", "FanPai/num | UISprite",
             "FanPai/num2 | UISprite", "FanPai/colorbg | UISprite"));
         GameObject card = Spawn("FanPai");
-        card.GetComponent<CardFanPaiAnim>().SetSure("9", "HeiTao_");
+        card.GetComponent<CardFanPaiAnim>().SetSure("12", "MeiHua_");
         FrameLoop.RunSeconds(2.3f);
         Assert.Equal("", Sprite(card, "colorbg"));
 
@@ -296,8 +302,7 @@ public class CardTests
             Assert.Equal(suit == "HeiTao_" || suit == "MeiHua_" ? "hei_" + num : "hong_" + num, p[0]);
             Assert.Equal(suit + num, p[1]);
         }
-        Assert.StartsWith("hei_", faces[7]);
-        Assert.Contains(" HeiTao_", faces[7]);
+        Assert.Equal("hei_12 MeiHua_12", faces[7]);
     }
 
     [Fact]

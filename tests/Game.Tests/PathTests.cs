@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using UnityEngine;
 using Xunit;
 
@@ -33,7 +34,7 @@ public class PathTests
         ANav.sInstance.SeTbarByRL(board, 1, 1, true);
         ANav.sInstance.UpdateBar(board, new AstartArryChangBar { r = 1, l = 2, isbar = true });
         Assert.True(board[1, 1].isBar);
-        Assert.False(board[1, 2].isBar);
+        Assert.True(board[1, 2].isBar);
 
         // (0,0) to (3,0) through the gap at (1,3): 3 + 1 + 5 steps, each a four-way step on a free cell.
         List<string> way = Way(board, 0, 0, 3, 0);
@@ -56,6 +57,21 @@ public class PathTests
         Assert.Equal(6, way.Count);
         Assert.Equal(new[] { "0,0", "0,1", "1,1", "2,1" }, way.GetRange(0, 4));
         Assert.Equal("3,0", way[5]);
+    }
+
+    [Fact]
+    public void ANavRoutesFromACellThatUpdateBarOpenedAfterARouteThroughIt()
+    {
+        FrameLoop.Reset();
+        AStarData[,] row = Board(1, 4);
+        row[0, 1].isBar = true;
+        ANav.sInstance.SeTbar(row);
+        ANav.sInstance.UpdateBar(row, new AstartArryChangBar { r = 0, l = 1, isbar = false });
+        Assert.Equal(new[] { "0,0", "0,1", "0,2", "0,3" }, Way(row, 0, 0, 0, 3));
+        // The second search must not follow the first one's parent links back: it would walk (0,1) (0,0) forever.
+        Task<List<string>> second = Task.Run(() => Way(row, 0, 1, 0, 3));
+        Assert.True(second.Wait(5000));
+        Assert.Equal(new[] { "0,1", "0,2", "0,3" }, second.Result);
     }
 
     [Fact]

@@ -264,6 +264,14 @@ ChatPanel/Input/Atlases/Sample | UISprite atlas=@ChatPanel/FaceBag_001");
         input.value = "hi #X001_002#X002_001";
         Assert.Equal("hi #X001_002", input.value);
         Assert.DoesNotContain(label.GetComponentsInChildren<UISprite>(), s => s.spriteName == "#002_001");
+
+        // A face that does not fit wraps to the next line, and the face after it follows it there.
+        label.width = 150;
+        input.value = "abcdefgh #X001_001 #X001_004";
+        Assert.DoesNotContain("#X", label.text);
+        UISprite[] drawn = label.GetComponentsInChildren<UISprite>();
+        Assert.Equal(new Vector3(4, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_001").transform.localPosition);
+        Assert.Equal(new Vector3(64, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_004").transform.localPosition);
     }
 
     [Fact]

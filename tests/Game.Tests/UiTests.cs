@@ -34,23 +34,28 @@ public class UiTests
         TestGame.Start();
         UITweenPositionAnim pos = Add<UITweenPositionAnim>("Pos");
         pos.mDuration = 0.5f;
+        pos.mDelayTime = 0.3f;
         pos.Add(new Vector3(0, 0, 0));
         pos.Add(new Vector3(100, 0, 0));
         pos.Add(new Vector3(100, 50, 0));
         UITweenRotationAnim rot = pos.gameObject.AddComponent<UITweenRotationAnim>();
         rot.mDuration = 0.5f;
+        rot.mDelayTime = 0.3f;
         rot.Add(Vector3.zero);
         rot.Add(new Vector3(0, 0, 30));
         rot.Add(new Vector3(0, 0, 60));
         UITweenScaleAnim scale = pos.gameObject.AddComponent<UITweenScaleAnim>();
         scale.mDuration = 0.5f;
+        scale.mDelayTime = 0.3f;
         scale.Add(Vector3.one);
         scale.Add(new Vector3(2, 2, 2));
         scale.Add(new Vector3(3, 3, 3));
         UITweenColorAnim color = Add<UISprite>("Color").gameObject.AddComponent<UITweenColorAnim>();
         color.mDuration = 0.5f;
+        color.mDelayTime = 0.3f;
         color.Add(new Color(255, 0, 0, 255));
         color.Add(new Color(0, 0, 255, 255));
+        color.Add(new Color(0, 255, 0, 255));
         UITweenAlphaAnim alpha = Add<UISprite>("Alpha").gameObject.AddComponent<UITweenAlphaAnim>();
         alpha.mFrom = 0f;
         alpha.mTo = 0.5f;
@@ -68,27 +73,30 @@ public class UiTests
         scale.playAnim();
         color.playAnim();
 
-        // Each leg's tween starts on the next frame and takes 25 frames; the next leg starts at 0.6 s.
         FrameLoop.Run(27);
-        Transform t = pos.transform;
-        Near(new Vector3(100, 0, 0), t.localPosition);
-        Assert.Equal(30f, t.localEulerAngles.z, 3);
-        Near(new Vector3(2, 2, 2), t.localScale);
-        Assert.True(color.GetComponent<UISprite>().color == Color.blue);
-        Assert.Null(color.GetComponent<UITweenColorAnim>());
         Assert.Null(alpha.GetComponent<UITweenAlphaAnim>());
         Assert.Equal(0.5f, alpha.GetComponent<UISprite>().alpha, 4);
         Near(new Vector3(0, 80, 0), sprite.transform.localPosition);
         float y = panel.transform.localPosition.y;
         Assert.True(y < 500f && y > 40f, "panel half way: " + y);
 
-        FrameLoop.Run(30);
+        // Each leg's tween waits 0.3 s, then takes 0.5 s; the next leg starts at 0.9 s, after this one ends.
+        FrameLoop.Run(23);
+        Transform t = pos.transform;
+        Near(new Vector3(100, 0, 0), t.localPosition);
+        Assert.Equal(30f, t.localEulerAngles.z, 3);
+        Near(new Vector3(2, 2, 2), t.localScale);
+        Assert.True(color.GetComponent<UISprite>().color == Color.blue);
+
+        FrameLoop.Run(50);
         Near(new Vector3(100, 50, 0), t.localPosition);
         Assert.Equal(60f, t.localEulerAngles.z, 3);
         Near(new Vector3(3, 3, 3), t.localScale);
         Assert.Null(t.GetComponent<UITweenPositionAnim>());
         Assert.Null(t.GetComponent<UITweenRotationAnim>());
         Assert.Null(t.GetComponent<UITweenScaleAnim>());
+        Assert.True(color.GetComponent<UISprite>().color == Color.green);
+        Assert.Null(color.GetComponent<UITweenColorAnim>());
         Near(new Vector3(10, 40, 0), panel.transform.localPosition);
     }
 
@@ -278,6 +286,20 @@ public class UiTests
         Assert.Equal(0.75f, mat.mainTextureOffset.x);
         Assert.Equal(0f, looped.GetComponent<Renderer>().sharedMaterial.mainTextureOffset.x);
         Assert.Equal(360f - 250f, spin.transform.localEulerAngles.z, 2);
+
+        // Played again after its end, the row starts over from column 0; so does Play after Stop.
+        List<float> Columns()
+        {
+            List<float> xs = new List<float> { mat.mainTextureOffset.x };
+            for (int i = 0; i < 30; i++, FrameLoop.Step())
+                if (mat.mainTextureOffset.x != xs[xs.Count - 1]) xs.Add(mat.mainTextureOffset.x);
+            return xs;
+        }
+        AnimPlayerManager.sInstance.PlayAnim(new AnimElement { target = once, AnimRowIndex = 2, animationTime = 0.45f, PlayMod = AnimPlayMod.NotLoop });
+        Assert.Equal(new[] { 0f, 0.25f, 0.5f, 0.75f }, Columns());
+        AnimPlayerManager.sInstance.Stop(once);
+        AnimPlayerManager.sInstance.Play(once);
+        Assert.Equal(new[] { 0.75f, 0f, 0.25f, 0.5f, 0.75f }, Columns());
         AnimPlayerManager.sInstance.Clear();
     }
 
