@@ -265,6 +265,15 @@ ChatPanel/Input/Atlases/Sample | UISprite atlas=@ChatPanel/FaceBag_001");
         Assert.Equal("ok  #X001_001", input.value);
         Assert.DoesNotContain(label.GetComponentsInChildren<UISprite>(), s => s.spriteName == "#002_001");
         Assert.Single(label.GetComponentsInChildren<UISprite>(), s => s.spriteName == "#001_001");
+
+        // A face that does not fit wraps to the next line, and the face after it follows it there.
+        label.width = 150;
+        input.value = "abcdefgh #X001_001 #X001_004";
+        FrameLoop.Step();
+        Assert.DoesNotContain("#X", label.text);
+        UISprite[] drawn = label.GetComponentsInChildren<UISprite>();
+        Assert.Equal(new Vector3(4, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_001").transform.localPosition);
+        Assert.Equal(new Vector3(64, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_004").transform.localPosition);
     }
 
     [Fact]
