@@ -8,29 +8,11 @@ namespace UnityEngine
     {
         protected readonly string javaName;
 
-        public AndroidJavaObject(string className, params object[] args)
-        {
-            javaName = className;
-            Debug.Log("Android (none here): new " + className + Args(args));
-        }
-
         internal AndroidJavaObject(string name, bool quiet) { javaName = name; }
 
         public void Call(string methodName, params object[] args) { Log("Call", methodName, args); }
 
-        public T Call<T>(string methodName, params object[] args) { Log("Call", methodName, args); return Answer<T>(methodName); }
-
-        public void CallStatic(string methodName, params object[] args) { Log("CallStatic", methodName, args); }
-
-        public T CallStatic<T>(string methodName, params object[] args) { Log("CallStatic", methodName, args); return Answer<T>(methodName); }
-
-        public T Get<T>(string fieldName) { Log("Get", fieldName, null); return Answer<T>(fieldName); }
-
         public T GetStatic<T>(string fieldName) { Log("GetStatic", fieldName, null); return Answer<T>(fieldName); }
-
-        public void Set<T>(string fieldName, T val) { Log("Set", fieldName, new object[] { val }); }
-
-        public void SetStatic<T>(string fieldName, T val) { Log("SetStatic", fieldName, new object[] { val }); }
 
         public void Dispose() { }
 

@@ -8,7 +8,7 @@ namespace UnityEngine
     public enum RuntimePlatform
     {
         OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11,
-        LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17
+        LinuxPlayer = 13
     }
 
     public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
@@ -62,11 +62,6 @@ namespace UnityEngine
 
         /// <summary>Stand-in only: the platform the game believes it runs on.</summary>
         public static void SetPlatform(RuntimePlatform value) { currentPlatform = value; }
-
-        public static bool isMobilePlatform
-        {
-            get { return currentPlatform == RuntimePlatform.Android || currentPlatform == RuntimePlatform.IPhonePlayer; }
-        }
 
         public static int targetFrameRate { get; set; } = -1;
 

@@ -66,17 +66,6 @@ namespace UnityEngine
             return null;
         }
 
-        public Object[] LoadAllAssets() { return LoadAllAssets(typeof(Object)); }
-
-        public Object[] LoadAllAssets(Type type)
-        {
-            List<Object> all = new List<Object>();
-            if (destroyed) return all.ToArray();
-            foreach (string f in files)
-                if (type.IsAssignableFrom(AssetFiles.AssetType(f))) all.Add(Get(f));
-            return all.ToArray();
-        }
-
         Object Get(string file) { return Resources.Cached(assets, file); }
 
         /// <summary>Unloads the bundle; with true the assets loaded from it are destroyed too.</summary>

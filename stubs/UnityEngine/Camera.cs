@@ -1,5 +1,5 @@
 // Stand-in for Unity's Camera: no rendering; the projection maths between screen, viewport and world, and the
-// camera lists (main = the enabled camera on an active object tagged "MainCamera").
+// camera list (the enabled cameras on active objects).
 using System;
 using System.Collections.Generic;
 
@@ -11,23 +11,9 @@ namespace UnityEngine
         public float orthographicSize = 5f;
         public float fieldOfView = 60f;
         public float nearClipPlane = 0.3f;
-        public float depth;
-        public int cullingMask = -1;
         public Rect rect = new Rect(0f, 0f, 1f, 1f);
 
-        public static Camera main
-        {
-            get
-            {
-                foreach (Camera c in Live())
-                    if (c.gameObject.CompareTag("MainCamera")) return c;
-                return null;
-            }
-        }
-
         public static Camera[] allCameras { get { return Live().ToArray(); } }
-
-        public static int allCamerasCount { get { return Live().Count; } }
 
         static List<Camera> Live()
         {
@@ -44,7 +30,6 @@ namespace UnityEngine
             get { return new Rect(rect.x * Screen.width, rect.y * Screen.height, rect.width * Screen.width, rect.height * Screen.height); }
         }
 
-        public int pixelWidth { get { return (int)pixelRect.width; } }
         public int pixelHeight { get { return (int)pixelRect.height; } }
         public float aspect { get { return pixelHeight == 0 ? 1f : pixelRect.width / pixelRect.height; } }
 
@@ -83,8 +68,6 @@ namespace UnityEngine
             if (hh == 0f) return new Vector3(0.5f, 0.5f, d);
             return new Vector3(Vector3.Dot(rel, t.right) / (2f * hw) + 0.5f, Vector3.Dot(rel, t.up) / (2f * hh) + 0.5f, d);
         }
-
-        public Vector3 ScreenToWorldPoint(Vector3 p) { return ViewportToWorldPoint(ScreenToViewportPoint(p)); }
 
         public Vector3 WorldToScreenPoint(Vector3 p) { return ViewportToScreenPoint(WorldToViewportPoint(p)); }
 

@@ -1,5 +1,4 @@
 // Stand-in for Unity's Component and Behaviour: a part of a GameObject; Behaviour adds enabled.
-using System;
 
 namespace UnityEngine
 {
@@ -24,33 +23,9 @@ namespace UnityEngine
             set { go.tag = value; }
         }
 
-        public bool CompareTag(string t) { return go.CompareTag(t); }
-
-        public Component GetComponent(Type type) { return go.GetComponent(type); }
-
         public T GetComponent<T>() { return go.GetComponent<T>(); }
 
-        public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
-
         public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(); }
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
-
-        public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
-
-        public void SendMessage(string methodName) { go.SendMessage(methodName); }
-
-        public void SendMessage(string methodName, object value) { go.SendMessage(methodName, value); }
-
-        public void SendMessage(string methodName, SendMessageOptions options) { go.SendMessage(methodName, options); }
-
-        public void SendMessage(string methodName, object value, SendMessageOptions options) { go.SendMessage(methodName, value, options); }
-
-        public void BroadcastMessage(string methodName) { go.BroadcastMessage(methodName); }
-
-        public void BroadcastMessage(string methodName, object parameter) { go.BroadcastMessage(methodName, parameter); }
-
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { go.BroadcastMessage(methodName, parameter, options); }
 
         internal override void DestroyNow() { FrameLoop.DestroyComponent(this); }
     }
@@ -70,7 +45,5 @@ namespace UnityEngine
                 if (mb != null) FrameLoop.Refresh(mb);
             }
         }
-
-        public bool isActiveAndEnabled { get { return on && go != null && go.activeInHierarchy; } }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for Unity's coroutine types: Coroutine, YieldInstruction, WaitForSeconds(Realtime), WaitForEndOfFrame,
-// WaitForFixedUpdate, CustomYieldInstruction.
+// Stand-in for Unity's coroutine types: Coroutine, YieldInstruction, WaitForSeconds, WaitForEndOfFrame,
+// CustomYieldInstruction.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -34,20 +34,11 @@ namespace UnityEngine
 
     public sealed class WaitForEndOfFrame : YieldInstruction { }
 
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
-
     public abstract class CustomYieldInstruction : IEnumerator
     {
         public abstract bool keepWaiting { get; }
         public object Current { get { return null; } }
         public bool MoveNext() { return keepWaiting; }
         public void Reset() { }
-    }
-
-    public class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        readonly double until;
-        public WaitForSecondsRealtime(float time) { until = Time.UnscaledNow + Time.Seconds(time); }
-        public override bool keepWaiting { get { return Time.UnscaledNow + 1e-9 < until; } }
     }
 }

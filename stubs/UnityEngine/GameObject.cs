@@ -1,4 +1,4 @@
-// Stand-in for Unity's GameObject: components, activation, tag/layer, Find, SendMessage/BroadcastMessage.
+// Stand-in for Unity's GameObject: components, activation, tag/layer, Find, SendMessage.
 using System;
 using System.Collections.Generic;
 
@@ -40,8 +40,6 @@ namespace UnityEngine
             get { return tagName; }
             set { tagName = value ?? "Untagged"; }
         }
-
-        public bool CompareTag(string t) { return tagName == t; }
 
         public bool activeSelf { get { return active; } }
 
@@ -109,11 +107,6 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T), false); }
 
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
-        }
-
         public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
         {
             List<Component> list = new List<Component>();
@@ -136,18 +129,6 @@ namespace UnityEngine
             return Cast<T>(GetComponentsInChildren(typeof(T), includeInactive));
         }
 
-        public Component GetComponentInParent(Type type)
-        {
-            for (Transform t = trans; t != null; t = t.parent)
-            {
-                Component c = t.gameObject.GetComponent(type);
-                if (c != null) return c;
-            }
-            return null;
-        }
-
-        public T GetComponentInParent<T>() { return (T)(object)GetComponentInParent(typeof(T)); }
-
         static T[] Cast<T>(Component[] found)
         {
             T[] result = new T[found.Length];
@@ -165,26 +146,6 @@ namespace UnityEngine
         {
             if (!Deliver(methodName, value) && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-
-        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
-
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-        {
-            if (!Broadcast(methodName, parameter) && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-        }
-
-        bool Broadcast(string methodName, object value)
-        {
-            bool any = Deliver(methodName, value);
-            Transform[] children = trans.Children();
-            foreach (Transform child in children) any |= child.gameObject.Broadcast(methodName, value);
-            return any;
         }
 
         /// <summary>Calls the named method (0 or 1 parameter, any access) on every script of this object.</summary>

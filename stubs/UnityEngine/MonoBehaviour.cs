@@ -18,12 +18,6 @@ namespace UnityEngine
             return FrameLoop.StartCoroutine(this, routine);
         }
 
-        public void StopCoroutine(IEnumerator routine) { FrameLoop.StopCoroutines(this, c => c.Root == routine); }
-
-        public void StopCoroutine(Coroutine routine) { FrameLoop.StopCoroutines(this, c => c == routine); }
-
-        public void StopAllCoroutines() { FrameLoop.StopCoroutines(this, c => true); }
-
         public void Invoke(string methodName, float time) { FrameLoop.AddInvoke(this, methodName, time, -1f); }
 
         public void InvokeRepeating(string methodName, float time, float repeatRate)
@@ -35,8 +29,6 @@ namespace UnityEngine
             }
             FrameLoop.AddInvoke(this, methodName, time, repeatRate);
         }
-
-        public void CancelInvoke() { FrameLoop.CancelInvokes(this, null); }
 
         public void CancelInvoke(string methodName) { FrameLoop.CancelInvokes(this, methodName ?? ""); }
 

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.Object: name, instance id, "destroyed object == null", Destroy/Instantiate.
+// Stand-in for Unity's UnityEngine.Object: name, "destroyed object == null", Destroy/Instantiate.
 using System;
 using System.Threading;
 
@@ -16,8 +16,6 @@ namespace UnityEngine
             get { return objName; }
             set { objName = value ?? ""; }
         }
-
-        public int GetInstanceID() { return instanceId; }
 
         static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
 
@@ -67,17 +65,7 @@ namespace UnityEngine
             return Prefab.Clone(original, null);
         }
 
-        public static Object Instantiate(Object original, Transform parent)
-        {
-            return Prefab.Clone(original, parent);
-        }
-
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            return (T)Instantiate((Object)original, parent);
-        }
 
         /// <summary>The copy of an asset that Instantiate makes for plain assets (not GameObjects or components).</summary>
         internal virtual Object CloneAsset()

@@ -39,7 +39,6 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value) { Store[key] = value; Save(); }
         public static void SetFloat(string key, float value) { Store[key] = value; Save(); }
-        public static void SetString(string key, string value) { Store[key] = value ?? ""; Save(); }
 
         public static int GetInt(string key) { return GetInt(key, 0); }
 
@@ -57,19 +56,7 @@ namespace UnityEngine
             return Store.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
         }
 
-        public static string GetString(string key) { return GetString(key, ""); }
-
-        public static string GetString(string key, string defaultValue)
-        {
-            object v;
-            return Store.TryGetValue(key, out v) && v is string ? (string)v : defaultValue;
-        }
-
         public static bool HasKey(string key) { return Store.ContainsKey(key); }
-
-        public static void DeleteKey(string key) { if (Store.Remove(key)) Save(); }
-
-        public static void DeleteAll() { Store.Clear(); Save(); }
 
         public static void Save()
         {

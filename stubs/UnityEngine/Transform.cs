@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum Space { World = 0, Self = 1 }
+    public enum Space { Self = 1 }
 
     public class Transform : Component, IEnumerable
     {
@@ -54,12 +54,6 @@ namespace UnityEngine
             set { localRotation = parentT == null ? value : Quaternion.Inverse(parentT.rotation) * value; }
         }
 
-        public Vector3 eulerAngles
-        {
-            get { return rotation.eulerAngles; }
-            set { rotation = Quaternion.Euler(value); }
-        }
-
         public Vector3 lossyScale
         {
             get { return parentT == null ? localScl : Vector3.Scale(parentT.lossyScale, localScl); }
@@ -81,12 +75,6 @@ namespace UnityEngine
             return Divide(Quaternion.Inverse(localRot) * (local - localPos), localScl);
         }
 
-        public Vector3 TransformVector(Vector3 v)
-        {
-            Vector3 local = localRot * Vector3.Scale(localScl, v);
-            return parentT == null ? local : parentT.TransformVector(local);
-        }
-
         public Vector3 InverseTransformVector(Vector3 v)
         {
             Vector3 local = parentT == null ? v : parentT.InverseTransformVector(v);
@@ -97,17 +85,6 @@ namespace UnityEngine
         {
             return new Vector3(s.x == 0 ? 0 : v.x / s.x, s.y == 0 ? 0 : v.y / s.y, s.z == 0 ? 0 : v.z / s.z);
         }
-
-        public void Rotate(Vector3 eulers) { Rotate(eulers, Space.Self); }
-
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            Quaternion q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) localRotation = localRot * q;
-            else rotation = q * rotation;
-        }
-
-        public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
 
         public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
 
@@ -126,8 +103,6 @@ namespace UnityEngine
             get { return parentT; }
             set { SetParent(value, true); }
         }
-
-        public void SetParent(Transform p) { SetParent(p, true); }
 
         public void SetParent(Transform p, bool worldPositionStays)
         {

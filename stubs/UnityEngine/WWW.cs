@@ -1,5 +1,5 @@
 // Stand-in for Unity's WWW and WWWForm: real HTTP through System.Net.Http (GET, or POST of a form: urlencoded, or
-// multipart when it holds binary data) and file:// reads. A coroutine's "yield return www" waits until isDone.
+// multipart when it holds binary data) and file:// reads. A coroutine's "yield return www" waits until it is done.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -97,8 +97,6 @@ namespace UnityEngine
 
         public WWW(string url, WWWForm form) : this(url, form.data, form.headers) { }
 
-        public WWW(string url, byte[] postData) : this(url, postData, null) { }
-
         public WWW(string url, byte[] postData, Dictionary<string, string> headers)
         {
             this.url = url;
@@ -112,8 +110,6 @@ namespace UnityEngine
         }
 
         public string url { get; private set; }
-
-        public bool isDone { get { return done; } }
 
         public override bool keepWaiting { get { return !done; } }
 
