@@ -1,5 +1,5 @@
 // Stand-in for NGUI's UIGrid: lays its active children out in cells of cellWidth x cellHeight, row by row
-// (Horizontal) or column by column (Vertical), maxPerLine to a line (0: one line), in the order `sorting`
+// (Horizontal) or else column by column, maxPerLine to a line (0: one line), in the order `sorting`
 // gives. It lays out at Start, on Reposition(), and on the Update after repositionNow is set.
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using UnityEngine;
 
 public class UIGrid : MonoBehaviour
 {
-    public enum Arrangement { Horizontal, Vertical }
+    public enum Arrangement { Horizontal }
     public enum Sorting { None, Alphabetic, Horizontal, Vertical }
 
     public Arrangement arrangement = Arrangement.Horizontal;

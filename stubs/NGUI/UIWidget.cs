@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class UIWidget : MonoBehaviour
 {
-    public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
+    public enum Pivot { Center = 4, BottomLeft = 6 }
 
     [SerializeField] Color mColor = Color.white;
     [SerializeField] Texture mTexture;

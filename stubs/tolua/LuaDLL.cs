@@ -67,20 +67,6 @@ namespace LuaInterface
             return l.ToBoolean(idx);
         }
 
-        public static long tolua_checkint64(IntPtr L, int idx)
-        {
-            Lua l = LuaState.LuaOf(L);
-            if (l.IsInteger(idx)) return l.ToInteger(idx);
-            long n;
-            if (l.Type(idx) == LuaType.String && long.TryParse(l.ToString(idx, false), out n)) return n;
-            return (long)luaL_checknumber(L, idx);
-        }
-
-        public static void tolua_pushint64(IntPtr L, long n)
-        {
-            LuaState.LuaOf(L).PushInteger(n);
-        }
-
         /// <summary>Raises msg as a Lua error once the callback returns this value.</summary>
         public static int luaL_throw(IntPtr L, string msg)
         {

@@ -31,29 +31,13 @@ namespace LuaInterface
         public MonoPInvokeCallbackAttribute(Type type) { }
     }
 
-    public struct Lua_Debug
-    {
-        public int eventcode;
-        public IntPtr name;
-        public IntPtr source;
-        public int currentline;
-    }
+    public struct Lua_Debug { }
 
     public static class Debugger
     {
         public static void Log(string msg)
         {
             UnityEngine.Debug.Log(msg);
-        }
-
-        public static void LogWarning(string msg)
-        {
-            UnityEngine.Debug.LogWarning(msg);
-        }
-
-        public static void LogError(string msg)
-        {
-            UnityEngine.Debug.LogError(msg);
         }
     }
 }

@@ -122,15 +122,6 @@ namespace LuaInterface
             return Run(bytes, "@" + fileName);
         }
 
-        public void Require(string fileName)
-        {
-            int top = lua.GetTop();
-            lua.RawGetInteger(LuaRegistry.Index, tracebackRef);
-            lua.GetGlobal("require");
-            lua.PushString(fileName);
-            Finish(lua.PCall(1, 0, top + 1), top);
-        }
-
         object[] Run(byte[] bytes, string chunkName)
         {
             int top = lua.GetTop();
@@ -185,32 +176,6 @@ namespace LuaInterface
         public LuaFunction GetFunction(string fullPath)
         {
             return PushPath(fullPath) == LuaType.Function ? new LuaFunction(lua.Ref(LuaRegistry.Index), this) : Drop<LuaFunction>();
-        }
-
-        public LuaTable GetTable(string fullPath)
-        {
-            return PushPath(fullPath) == LuaType.Table ? new LuaTable(lua.Ref(LuaRegistry.Index), this) : Drop<LuaTable>();
-        }
-
-        public object this[string fullPath]
-        {
-            get
-            {
-                int top = lua.GetTop();
-                PushPath(fullPath);
-                object o = ToLua.ToVarObject(handle, -1);
-                lua.SetTop(top);
-                return o;
-            }
-            set
-            {
-                int top = lua.GetTop();
-                lua.RawGetInteger(LuaRegistry.Index, tracebackRef);
-                PushHelper("setpath");
-                lua.PushString(fullPath);
-                ToLua.Push(handle, value);
-                Finish(lua.PCall(2, 0, top + 1), top);
-            }
         }
 
         T Drop<T>() where T : class
@@ -605,12 +570,6 @@ function H.getpath(path)
     v = v[part]
   end
   return v
-end
-function H.setpath(path, value)
-  local prefix, key = string.match(path, '^(.*)%.([^%.]+)$')
-  local t = _G
-  if prefix then t = H.getpath(prefix) else key = path end
-  t[key] = value
 end
 function H.traceback(msg) return debug.traceback(tostring(msg), 2) end
 
