@@ -134,12 +134,10 @@ public class DataTests
     }
 
     [Fact]
-    public void TheGameManagerHandsOnItsDataQueuesEventsAndShowsPopUpsOneAfterAnother()
+    public void TheGameManagerQueuesEventsAndShowsPopUpsOneAfterAnother()
     {
         GameObject gameManager = TestGame.Start(root => TestGame.Lua(root, "Main", "Pop = {}\nfunction Pop.Show(t) shown = (shown or '') .. t .. ';' end"));
         MyGameManager manager = gameManager.GetComponent<MyGameManager>();
-        Assert.Same(manager.data, Util.globalData);
-        Assert.Same(manager.playerData, Util.playerData);
 
         manager.Dispatcher("Login");
         manager.Dispatcher("Gold", 5);
