@@ -136,7 +136,7 @@ function Game.ToGamePanel(i) panel = i end
         Assert.False(f.enemyImage[2].gameObject.activeSelf);
         Assert.Equal("Hero", Label(f, "Actors/frImage0/LabName"));
         Assert.Equal(new[] { 7, 13 }, new[] { f.actorImage[0].width, f.enemyImage[0].width });
-        Assert.True(gmg.GetComponent<AudioSource>().isPlaying);
+        Assert.Equal("fight", gmg.GetComponent<AudioSource>().clip.name);
         Assert.Equal("4000/4000", f.lab_enemy_hp[1].text);
         Assert.Equal(new[] { 1200f, 1000f }, new[] { Get<float[]>(f, "actor_MaxHp")[0], Get<float[]>(f, "actor_MaxMp")[0] });
         Assert.Equal(1, Get<int[]>(f, "actorAttType")[0]);

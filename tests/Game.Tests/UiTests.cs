@@ -95,7 +95,7 @@ public class UiTests
         Assert.Null(t.GetComponent<UITweenPositionAnim>());
         Assert.Null(t.GetComponent<UITweenRotationAnim>());
         Assert.Null(t.GetComponent<UITweenScaleAnim>());
-        Assert.True(color.GetComponent<UISprite>().color == Color.green);
+        Assert.True(color.GetComponent<UISprite>().color == new Color(0f, 1f, 0f, 1f));
         Assert.Null(color.GetComponent<UITweenColorAnim>());
         Near(new Vector3(10, 40, 0), panel.transform.localPosition);
     }
