@@ -209,23 +209,17 @@ public class YB_CardManager : MonoBehaviour {
                         }
                     }
 
-                    foreach (int reindex in childTemp.Keys)
-                    {
+                    if (childTemp.Count > 0)
                         resultMem[indexkey] = dic[indexkey];
-                    }
                 }
                 else if (childTemp.Count == 2)
                 {
-                    foreach (int iexkey in childTemp.Keys)
-                    {
-                        resultMem[indexkey] = dic[indexkey];
-                    }
+                    resultMem[indexkey] = dic[indexkey];
                 }
 
 
             }
-            // Groups of four follow the same removal rule as groups of three. When exactly two are
-            // flagged, the plain cards are added too.
+            // Groups of four follow the same removal rule as groups of three.
             if (dic[indexkey].Count == 4)
             {
                 Dictionary<int, YanBian_Card> childTemp = new Dictionary<int, YanBian_Card>();
@@ -256,21 +250,12 @@ public class YB_CardManager : MonoBehaviour {
                         }
                     }
 
-                    foreach (int reindex in childTemp.Keys)
-                    {
+                    if (childTemp.Count > 0)
                         resultMem[indexkey] = dic[indexkey];
-                    }
                 }
                 else if (childTemp.Count == 2)
                 {
-                    foreach (int childTempindex in dic[indexkey].Keys)
-                    {
-                        childTemp.Add(childTempindex, dic[indexkey][childTempindex]);
-                    }
-                    foreach (int iexkey in childTemp.Keys)
-                    {
-                        resultMem[indexkey] = dic[indexkey];
-                    }
+                    resultMem[indexkey] = dic[indexkey];
                 }
 
             }
