@@ -6,8 +6,6 @@ namespace UnityEngine
         [SerializeField] float m_Volume = 1f;
         public AudioClip clip;
         public bool loop;
-        bool playing;
-        float startedAt, playedBefore;
 
         public float volume
         {
@@ -18,9 +16,6 @@ namespace UnityEngine
         public void Play()
         {
             Debug.Log("AudioSource.Play " + (clip == null ? "(no clip)" : clip.name) + " on " + name);
-            playedBefore = 0f;
-            startedAt = Time.time;
-            playing = clip != null;
         }
     }
 }
