@@ -270,7 +270,7 @@ public class MyInputUILabel : MonoBehaviour
                     text = text.Remove(thisIndex, faceNamelength);
                     text = text.Insert(thisIndex, sb.ToString());
 
-                    i += theStr.Length;
+                    i += theStr.Length - 1;
 
                 }
             }

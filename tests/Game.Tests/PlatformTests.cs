@@ -274,6 +274,14 @@ ChatPanel/Input/Atlases/Sample | UISprite atlas=@ChatPanel/FaceBag_001");
         UISprite[] drawn = label.GetComponentsInChildren<UISprite>();
         Assert.Equal(new Vector3(4, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_001").transform.localPosition);
         Assert.Equal(new Vector3(64, -30, 0), System.Array.Find(drawn, s => s.spriteName == "#001_004").transform.localPosition);
+
+        // A face typed right after another face is drawn too.
+        input.value = "#X001_001#X001_004";
+        FrameLoop.Step();
+        Assert.DoesNotContain("#X", label.text);
+        drawn = label.GetComponentsInChildren<UISprite>();
+        Assert.Equal(new Vector3(4, 0, 0), System.Array.Find(drawn, s => s.spriteName == "#001_001").transform.localPosition);
+        Assert.Equal(new Vector3(49, 0, 0), System.Array.Find(drawn, s => s.spriteName == "#001_004").transform.localPosition);
     }
 
     [Fact]
