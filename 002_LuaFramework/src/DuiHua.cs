@@ -125,6 +125,8 @@ public class DuiHua : MonoBehaviour {
 				PlayerPrefs.SetInt ("guideID", 2);
 				Destroy (transform.parent.gameObject);
 			}
+		} else {
+			Destroy (transform.parent.gameObject);
 		}
 	}
 	public void selectA(){

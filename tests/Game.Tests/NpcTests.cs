@@ -179,6 +179,14 @@ Guide/Talk/m7 | UIButton";
         FrameLoop.Step();
         Assert.True(guide == null);
         Assert.Equal(2, PlayerPrefs.GetInt("guideID"));
+
+        // After both scripts: the one-line farewell, and a click closes the guide.
+        guide = Object.Instantiate((GameObject)Resources.Load("Guide"));
+        talk = guide.transform.FindChild("Talk");
+        Assert.Equal("告辞了！", line());
+        click("cstr/cur/btn", 1);
+        FrameLoop.Step();
+        Assert.True(guide == null);
     }
 
     const string GiftPrefab = @"Gift | GetLiBao labIn=@Gift/In okBtn=@Gift/Ok closeBtn=@Gift/Close
