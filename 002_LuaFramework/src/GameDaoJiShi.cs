@@ -29,7 +29,7 @@ public class GameDaoJiShi : MonoBehaviour {
 		if (run_count != 0) {
 			run_count -= 1;
 			Invoke ("DaoJiShi", time_duration);
-			lab.text = (int)(time_delay + time_duration * run_count) +"秒";
+			lab.text = (int)(time_duration * (run_count + 1)) +"秒";
 		} else {
 			LuaFramework.Util.CallMethod("GameTask", "DaoJiShi", daojishi_id);
 			Destroy (this.gameObject);

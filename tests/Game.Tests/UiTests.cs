@@ -437,6 +437,12 @@ public class UiTests
         dao.time_duration = 0.5f;
         dao.run_count = 1;
         dao.daojishi_id = 7;
+        GameDaoJiShi longer = Add<GameDaoJiShi>("Longer");
+        longer.lab = longer.gameObject.AddComponent<UILabel>();
+        longer.texture = longer.gameObject.AddComponent<UITexture>();
+        longer.time_delay = 0.5f;
+        longer.time_duration = 2f;
+        longer.run_count = 2;
 
         FrameLoop.Step();
         Assert.Equal("1\u79d2", dao.lab.text);
@@ -445,6 +451,7 @@ public class UiTests
         // The ring fills 1/70 a frame; the label counts down at 0.5 s, Lua hears at 1 s.
         FrameLoop.Run(34);
         Assert.Equal("0\u79d2", dao.lab.text);
+        Assert.Equal("4\u79d2", longer.lab.text);
         Assert.Equal(0.5f, dao.texture.fillAmount, 3);
         FrameLoop.Run(25);
         Assert.Equal("daojishi7;", TestGame.Lua("log"));
