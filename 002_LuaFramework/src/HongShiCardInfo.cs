@@ -157,6 +157,7 @@ public class HongShiCardInfo : MonoBehaviour {
 			{
 				mCardColor = value;
 				SetCardColor(value);
+				SetCardNum(mCardNum);
 			}
 		}
 		

@@ -204,6 +204,7 @@ public class CardTests
         Assert.Equal("HongTao_12", Sprite(go, "CardColor"));
         card.CardColor = 4;
         Assert.Equal("MeiHua_5", Sprite(go, "CardColor"));
+        Assert.Equal("hei_5", Sprite(go, "NumLab"));
         card.CardNum = 7;
         Assert.Equal("hei_7", Sprite(go, "NumLab"));
 
