@@ -57,9 +57,10 @@ public class HttpReq : MonoBehaviour
         {
             Texture2D t = www.texture;
 
-            // This loop has an empty body.
-            while (www.texture == null)
+            // Stop here when the download gives no texture.
+            if (www.texture == null)
             {
+                yield break;
             }
 
             req_texture = t;
