@@ -144,6 +144,7 @@ public class PanelTests
         Do("b:RemoveClick(XPanel.awoke)");
         UICamera.Notify(panel, "OnClick", null);
         Assert.Equal(1.0, TestGame.Lua("clicks"));
+        Assert.DoesNotContain(log, l => l.Contains("disposed"));
 
         Do("b:AddClick(XPanel.awoke, function(go) clicks = clicks + 1 end, 0)");
         FrameLoop.Run(2);

@@ -218,7 +218,7 @@ namespace LuaFramework
                     // Replaces any onClick already on the object.
                     UIEventListener.Get(theAddClickListUnit.go).onClick = delegate (GameObject o)
                     {
-                        theAddClickListUnit.luafunc.Call(theAddClickListUnit.go);
+                        if (fun.fun != null) fun.fun.Call(theAddClickListUnit.go);
                     };
                 }
                 else
@@ -312,7 +312,7 @@ namespace LuaFramework
                     }
                     UIEventListener.Get(theAddClickList.go).onPress = delegate (GameObject o, bool isPress)
                     {
-                        theAddClickList.luafunc.Call(theAddClickList.go, isPress);
+                        if (fun.fun != null) fun.fun.Call(theAddClickList.go, isPress);
                     };
                 }
                 else
@@ -397,7 +397,7 @@ namespace LuaFramework
                     // The Lua function gets the drag delta as two numbers, x then y.
                     UIEventListener.Get(theAddOnDragListUnit.go).onDrag = delegate (GameObject o, Vector2 vec)
                     {
-                        theAddOnDragListUnit.luafunc.Call(theAddOnDragListUnit.go, vec.x, vec.y);
+                        if (fun.fun != null) fun.fun.Call(theAddOnDragListUnit.go, vec.x, vec.y);
                     };
                 }
                 else
@@ -482,7 +482,7 @@ namespace LuaFramework
                     // dropped one.
                     UIEventListener.Get(theAddOnDropListUnit.go).onDrop = delegate (GameObject o, GameObject go)
                     {
-                        theAddOnDropListUnit.luafunc.Call(theAddOnDropListUnit.go, go);
+                        if (fun.fun != null) fun.fun.Call(theAddOnDropListUnit.go, go);
                     };
                 }
                 else
