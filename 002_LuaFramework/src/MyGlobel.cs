@@ -17,8 +17,7 @@ public class MyGlobel : MonoBehaviour {
     private static Dictionary<string, GameObject> theLoadedModelClips = new Dictionary<string, GameObject>();
 
     /// <summary>
-    /// Model bundles are looked up here but never added by the shown code, so LoadModelPath loads a
-    /// fresh bundle on each cache miss and leaves it loaded.
+    /// Model bundles loaded by LoadModelPath are kept here for reuse and unloaded by Clear.
     /// </summary>
     private static Dictionary<string, AssetBundle> theLoadModelBundle = new Dictionary<string, AssetBundle>();
 
@@ -427,7 +426,8 @@ public class MyGlobel : MonoBehaviour {
 
         // Only the built-in fallback result is instantiated here; bundle and cache paths return
         // the stored prefab itself, which callers must instantiate.
-        theObj = (GameObject)Instantiate(theObj);
+        if (theObj != null)
+            theObj = (GameObject)Instantiate(theObj);
 
         return theObj;
     }
@@ -448,6 +448,10 @@ public class MyGlobel : MonoBehaviour {
             else
             {
                 theBund = LuaFramework.Util.LoadBund(bundPath);
+                if (theBund != null)
+                {
+                    theLoadModelBundle[bundPath] = theBund;
+                }
             }
 
             if (theBund == null)
@@ -486,7 +490,7 @@ public class MyGlobel : MonoBehaviour {
     //加载一个Bundle里面的预制体 文件类型为.unity3d
     public static GameObject LoadPrefabBundle(string bagName, string prefabName, ref AssetBundle theBund)
     {
-        // The ref bundle parameter is never assigned, and the loaded bundle is left loaded so the
+        // The loaded bundle is handed back through the ref parameter and left loaded so the
         // returned prefab stays valid.
         string theUrlPath = LuaFramework.Util.DataPath + bagName + ".unity3d";
 
@@ -497,6 +501,8 @@ public class MyGlobel : MonoBehaviour {
             Debug.LogError("要加载的资源包不存在:" + theUrlPath);
             return null;
         }
+
+        theBund = theB;
 
         GameObject theObj = theB.LoadAsset(prefabName) as GameObject;
 
@@ -643,10 +649,10 @@ public class MyGlobel : MonoBehaviour {
         }
         else
         {
-            // A missing asset inside an existing bundle makes ud null and throws on .bytes; the
-            // bundle is not unloaded on this path.
+            // A missing asset inside an existing bundle gives null; the bundle is not unloaded on
+            // this path.
             TextAsset ud = theB.LoadAsset(name) as TextAsset;
-            return ud.bytes;
+            return ud != null ? ud.bytes : null;
         }
     }
 
