@@ -25,8 +25,8 @@ public class PanelAnimation : MonoBehaviour {
 		mTweenPosition1.to = new Vector3(tox,toy,toz);
 		mTweenPosition1.duration = durtime;
 		mTweenPosition1.delay = delaytime;
-		// All three tweens are enabled together; the two 0.1 s bounce tweens begin before the
-		// slide's 0.2 s delay ends.
+		// All three tweens are enabled together; the two 0.1 s bounce tweens are delayed
+		// so they run one after the other once the slide ends.
 		mTweenPosition1.enabled = true;
 		
 		transform.localPosition = new Vector3(0,0,0);
@@ -34,7 +34,7 @@ public class PanelAnimation : MonoBehaviour {
 		mTweenPosition2.from = transform.localPosition;
 		mTweenPosition2.to = new Vector3(0,20,0);
 		mTweenPosition2.duration = 0.1f;
-		mTweenPosition2.delay = 0.1f;
+		mTweenPosition2.delay = delaytime + durtime;
 		mTweenPosition2.enabled = true;
 		
 		transform.localPosition = new Vector3(0,20,0);
@@ -42,7 +42,7 @@ public class PanelAnimation : MonoBehaviour {
 		mTweenPosition3.from = transform.localPosition;
 		mTweenPosition3.to = new Vector3(0,0,0);
 		mTweenPosition3.duration = 0.1f;
-		mTweenPosition3.delay = 0.1f;
+		mTweenPosition3.delay = delaytime + durtime + mTweenPosition2.duration;
 		mTweenPosition3.enabled = true;
 		
 	}

@@ -97,7 +97,8 @@ public class UiTests
         Assert.Null(t.GetComponent<UITweenScaleAnim>());
         Assert.True(color.GetComponent<UISprite>().color == new Color(0f, 1f, 0f, 1f));
         Assert.Null(color.GetComponent<UITweenColorAnim>());
-        Near(new Vector3(10, 40, 0), panel.transform.localPosition);
+        // The slide ends at (10, 40) at 0.7 s; the bounce then runs up to (0, 20) and back down to (0, 0).
+        Near(Vector3.zero, panel.transform.localPosition);
     }
 
     [Fact]
