@@ -42,8 +42,8 @@ public class TweenAlphaDelayTime : MonoBehaviour {
 		{
 			return;
 		}
-		// Settings are saved before the tween is destroyed; an AlphaRun before the first DeathRun
-		// rebuilds from zero values.
+		// Settings are saved before the tween is destroyed; AlphaRun saves them too when it
+		// replaces an existing tween.
 		from = tweenAlpha.from;
 		to = tweenAlpha.to;
 		style = tweenAlpha.style;
@@ -63,6 +63,11 @@ public class TweenAlphaDelayTime : MonoBehaviour {
 		TweenAlpha tmp1 = gameObject.GetComponent<TweenAlpha>();
 		if(tmp1 != null)
 		{
+			from = tmp1.from;
+			to = tmp1.to;
+			style = tmp1.style;
+			duration = tmp1.duration;
+			delay = tmp1.delay;
 			Destroy(tmp1);
 		}
 		
