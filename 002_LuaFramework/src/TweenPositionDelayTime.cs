@@ -45,7 +45,7 @@ public class TweenPositionDelayTime : MonoBehaviour
 			return;
 		}
 		// Settings are saved before the tween is destroyed; a cycle before the first DeathRun
-		// rebuilds with zero vectors.
+		// saves them from the existing tween itself.
 		from = tweenPosition.from;
 		to = tweenPosition.to;
 		style = tweenPosition.style;
@@ -65,6 +65,11 @@ public class TweenPositionDelayTime : MonoBehaviour
 		TweenPosition tmp1 = gameObject.GetComponent<TweenPosition>();
 		if(tmp1 != null)
 		{
+			from = tmp1.from;
+			to = tmp1.to;
+			style = tmp1.style;
+			duration = tmp1.duration;
+			delay = tmp1.delay;
 			Destroy(tmp1);
 		}
 		

@@ -124,10 +124,29 @@ public class UiTests
         hop.DeathTime = 0.5f;
         hop.StartTime = 1f;
         hop.DelayTime = 1f;
+        // Its first cycle comes before its first hide, at 0.1 s, and replays the tweens' own settings.
+        UITexture early = Add<UITexture>("Early");
+        TweenAlpha ea = early.gameObject.AddComponent<TweenAlpha>();
+        ea.from = 0f;
+        ea.to = 1f;
+        ea.duration = 0.2f;
+        TweenPosition ep = early.gameObject.AddComponent<TweenPosition>();
+        ep.to = new Vector3(0, 50, 0);
+        ep.duration = 0.2f;
+        TweenAlphaDelayTime earlyBlink = early.gameObject.AddComponent<TweenAlphaDelayTime>();
+        earlyBlink.DeathTime = 0.5f;
+        earlyBlink.StartTime = 0.1f;
+        earlyBlink.DelayTime = 1f;
+        TweenPositionDelayTime earlyHop = early.gameObject.AddComponent<TweenPositionDelayTime>();
+        earlyHop.DeathTime = 0.5f;
+        earlyHop.StartTime = 0.1f;
+        earlyHop.DelayTime = 1f;
 
         FrameLoop.Run(20);
         Assert.Equal(1f, a.alpha);
         Near(new Vector3(0, 50, 0), p.transform.localPosition);
+        Assert.Equal(1f, early.alpha);
+        Near(new Vector3(0, 50, 0), early.transform.localPosition);
         // DeathRun at 0.5 s (frame 26): hidden, tween kept as settings and removed.
         FrameLoop.Run(10);
         Assert.False(a.enabled);
