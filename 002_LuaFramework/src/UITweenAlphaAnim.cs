@@ -17,7 +17,8 @@ public class UITweenAlphaAnim : MonoBehaviour {
 		tweenalpha.delay = mDelayTime;
 		tweenalpha.duration = mDuration;
 		//回调监听
-		EventDelegate.Callback onTweenFinished = UITweenEventDelegate;
+		TweenAlpha addedTween = tweenalpha;
+		EventDelegate.Callback onTweenFinished = delegate { Destroy (addedTween); };
 		tweenalpha.AddOnFinished(onTweenFinished);
 		tweenalpha.PlayForward();
 		// The tween keeps running after this script removes itself; only the finish callback,
