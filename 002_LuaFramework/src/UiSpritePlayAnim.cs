@@ -128,6 +128,7 @@ public class UiSpritePlayAnim : MonoBehaviour
     public void Clear()
     {
         auto_playeTexNameList.Clear();
+        index = 0;
     }
 
     /// <summary>
@@ -137,7 +138,7 @@ public class UiSpritePlayAnim : MonoBehaviour
     {
         if (auto_playeTexNameList.Count > 0)
         {
-            // Names removed with Clear while playing can leave index beyond the list end.
+            // Clear resets index to 0, so index stays within the list here.
             theUISprite.spriteName = auto_playeTexNameList[index];
 
             index++;

@@ -267,6 +267,11 @@ public class UiTests
         FrameLoop.Run(8);
         Assert.True(once == null);
         Assert.False(loop == null);
+        // Names cleared mid-cycle: the next tick starts the new list from its first name.
+        loop.Clear();
+        loop.AddSprite("x");
+        FrameLoop.Run(5);
+        Assert.Equal("x", loop.GetComponent<UISprite>().spriteName);
     }
 
     [Fact]
