@@ -91,6 +91,7 @@ public class UiTexturePlayAnimDelay : MonoBehaviour
             return;
         }
         StopAnim();
+        CancelInvoke("PlayAnimRun");
 
         Texture theTextureX = MyGlobel.LoadTexture(bundName, textureName);
 
@@ -111,6 +112,7 @@ public class UiTexturePlayAnimDelay : MonoBehaviour
             return;
         }
         StopAnim();
+        CancelInvoke("PlayAnimRun");
 
         // Keeps a reference to the caller's list, so later changes to it affect playback.
         auto_playeTexNameList =textureNameList;
@@ -120,7 +122,7 @@ public class UiTexturePlayAnimDelay : MonoBehaviour
             index = 0;
         }
 
-        // Adds another repeating schedule on each call, so periodic passes can stack.
+        // Starts a new repeating schedule, replacing the previous one.
         PlayAnim();
     }
 
