@@ -97,7 +97,8 @@ public class UiTests
         Assert.Null(t.GetComponent<UITweenScaleAnim>());
         Assert.True(color.GetComponent<UISprite>().color == new Color(0f, 1f, 0f, 1f));
         Assert.Null(color.GetComponent<UITweenColorAnim>());
-        Near(new Vector3(10, 40, 0), panel.transform.localPosition);
+        // The slide ends at (10, 40) at 0.7 s; the bounce then runs up to (0, 20) and back down to (0, 0).
+        Near(Vector3.zero, panel.transform.localPosition);
     }
 
     [Fact]
@@ -123,10 +124,29 @@ public class UiTests
         hop.DeathTime = 0.5f;
         hop.StartTime = 1f;
         hop.DelayTime = 1f;
+        // Its first cycle comes before its first hide, at 0.1 s, and replays the tweens' own settings.
+        UITexture early = Add<UITexture>("Early");
+        TweenAlpha ea = early.gameObject.AddComponent<TweenAlpha>();
+        ea.from = 0f;
+        ea.to = 1f;
+        ea.duration = 0.2f;
+        TweenPosition ep = early.gameObject.AddComponent<TweenPosition>();
+        ep.to = new Vector3(0, 50, 0);
+        ep.duration = 0.2f;
+        TweenAlphaDelayTime earlyBlink = early.gameObject.AddComponent<TweenAlphaDelayTime>();
+        earlyBlink.DeathTime = 0.5f;
+        earlyBlink.StartTime = 0.1f;
+        earlyBlink.DelayTime = 1f;
+        TweenPositionDelayTime earlyHop = early.gameObject.AddComponent<TweenPositionDelayTime>();
+        earlyHop.DeathTime = 0.5f;
+        earlyHop.StartTime = 0.1f;
+        earlyHop.DelayTime = 1f;
 
         FrameLoop.Run(20);
         Assert.Equal(1f, a.alpha);
         Near(new Vector3(0, 50, 0), p.transform.localPosition);
+        Assert.Equal(1f, early.alpha);
+        Near(new Vector3(0, 50, 0), early.transform.localPosition);
         // DeathRun at 0.5 s (frame 26): hidden, tween kept as settings and removed.
         FrameLoop.Run(10);
         Assert.False(a.enabled);
@@ -247,6 +267,11 @@ public class UiTests
         FrameLoop.Run(8);
         Assert.True(once == null);
         Assert.False(loop == null);
+        // Names cleared mid-cycle: the next tick starts the new list from its first name.
+        loop.Clear();
+        loop.AddSprite("x");
+        FrameLoop.Run(5);
+        Assert.Equal("x", loop.GetComponent<UISprite>().spriteName);
     }
 
     [Fact]
@@ -437,6 +462,12 @@ public class UiTests
         dao.time_duration = 0.5f;
         dao.run_count = 1;
         dao.daojishi_id = 7;
+        GameDaoJiShi longer = Add<GameDaoJiShi>("Longer");
+        longer.lab = longer.gameObject.AddComponent<UILabel>();
+        longer.texture = longer.gameObject.AddComponent<UITexture>();
+        longer.time_delay = 0.5f;
+        longer.time_duration = 2f;
+        longer.run_count = 2;
 
         FrameLoop.Step();
         Assert.Equal("1\u79d2", dao.lab.text);
@@ -445,6 +476,7 @@ public class UiTests
         // The ring fills 1/70 a frame; the label counts down at 0.5 s, Lua hears at 1 s.
         FrameLoop.Run(34);
         Assert.Equal("0\u79d2", dao.lab.text);
+        Assert.Equal("4\u79d2", longer.lab.text);
         Assert.Equal(0.5f, dao.texture.fillAmount, 3);
         FrameLoop.Run(25);
         Assert.Equal("daojishi7;", TestGame.Lua("log"));
