@@ -58,7 +58,7 @@ public class HttpReq : MonoBehaviour
             Texture2D t = www.texture;
 
             // Stop here when the download gives no texture.
-            if (www.texture == null)
+            if (t == null)
             {
                 yield break;
             }

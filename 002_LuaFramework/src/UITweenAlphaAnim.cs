@@ -17,6 +17,8 @@ public class UITweenAlphaAnim : MonoBehaviour {
 		tweenalpha.delay = mDelayTime;
 		tweenalpha.duration = mDuration;
 		//回调监听
+		// The callback holds its own reference to the tween, not this script, which is destroyed
+		// below and whose callbacks would be skipped.
 		TweenAlpha addedTween = tweenalpha;
 		EventDelegate.Callback onTweenFinished = delegate { Destroy (addedTween); };
 		tweenalpha.AddOnFinished(onTweenFinished);
@@ -32,9 +34,5 @@ public class UITweenAlphaAnim : MonoBehaviour {
 	
 	void StopAnim(){
 		tweenalpha.PlayReverse();
-	}
-	
-	void UITweenEventDelegate(){
-		Destroy (GetComponent<TweenAlpha>());
 	}
 }
