@@ -3,7 +3,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Runs back-key callbacks, checking input only once every 60 frames.
+/// Runs back-key and home-key callbacks, reading the keys on every frame.
 /// </summary>
 public class InputControl : MonoBehaviour {
 
@@ -20,16 +20,16 @@ public class InputControl : MonoBehaviour {
 	// Update is called once per frame
 	void Update ()
     {
+        // GetKeyDown is true only on the frame the key goes down, so the keys are read on every
+        // frame, not only when the count below reaches 60.
+        ListenInput();
+        ListenInputHome();
         index++;
-        // A key press is caught only when GetKeyDown is true on the frame that reaches the count,
-        // so most presses go unseen.
         if (index<60)
         {
             return;
         }
         index = 0;
-        ListenInput();
-        ListenInputHome();
 	}
 
     private int index=0;

@@ -80,11 +80,9 @@ public class StartTests
         Assert.True(other == null);
     }
 
-    /// <summary>InputControl looks at the keys once every 60 frames: the key goes down on that frame.</summary>
-    static void PressOnCheckFrame(InputControl input, KeyCode key)
+    /// <summary>The key is down for one frame, whichever frame that is.</summary>
+    static void Press(KeyCode key)
     {
-        FieldInfo index = typeof(InputControl).GetField("index", BindingFlags.NonPublic | BindingFlags.Instance);
-        while ((int)index.GetValue(input) != 59) FrameLoop.Step();
         Input.SetKey(key, true);
         FrameLoop.Step();
         Input.SetKey(key, false);
@@ -101,12 +99,12 @@ public class StartTests
         input.HomeList.Add(() => home++);
         input.HomeList_Lua.Add(new InputControlLuaClass { luaName = "Keys", luaFunName = "Home", objs = new object[] { "home" } });
 
-        PressOnCheckFrame(input, KeyCode.Home);
+        Press(KeyCode.Home);
         Assert.Equal(1, home);
         Assert.Equal("home", TestGame.Lua("home"));
         Assert.False(Application.QuitRequested);
 
-        PressOnCheckFrame(input, KeyCode.Escape);
+        Press(KeyCode.Escape);
         Assert.Equal(1, back);
         Assert.Equal("esc", TestGame.Lua("back"));
         Assert.True(Application.QuitRequested);
