@@ -108,8 +108,8 @@ public class MyInputUILabel : MonoBehaviour
         {
             if (faceSprites[i] != null)
             {
-                // Destroy on the UISprite removes only the component, not its GameObject.
-                Destroy(faceSprites[i]);
+                // Each face is a child object made by NGUITools.AddSprite, so the whole object goes.
+                Destroy(faceSprites[i].gameObject);
             }
         }
         faceSprites.Clear();
@@ -172,7 +172,7 @@ public class MyInputUILabel : MonoBehaviour
         {
             if (faceSprites[i] != null)
             {
-                Destroy(faceSprites[i]);
+                Destroy(faceSprites[i].gameObject);
             }
         }
         faceSprites.Clear();

@@ -282,6 +282,8 @@ ChatPanel/Input/Atlases/Sample | UISprite atlas=@ChatPanel/FaceBag_001");
         drawn = label.GetComponentsInChildren<UISprite>();
         Assert.Equal(new Vector3(4, 0, 0), System.Array.Find(drawn, s => s.spriteName == "#001_001").transform.localPosition);
         Assert.Equal(new Vector3(49, 0, 0), System.Array.Find(drawn, s => s.spriteName == "#001_004").transform.localPosition);
+        // The faces of earlier changes leave no objects behind under the label.
+        Assert.Equal(2, label.transform.childCount);
     }
 
     [Fact]
