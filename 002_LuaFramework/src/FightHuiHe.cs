@@ -228,13 +228,17 @@ public class FightHuiHe : MonoBehaviour {
         if (gmg.friend_id1 != 0)
         {
             Util.SetUITexture(actorImage[1].gameObject,"NpcTexture", NPCData.getFightActorTexturePath(gmg.friend_id1));
+            actorName[1] = NPCData.getFightActorName(gmg.friend_id1);
             actorImage[1].MakePixelPerfect();
         }
 
         if (gmg.friend_id2 != 0)
         {
-            Util.SetUITexture(actorImage[2].gameObject,"NpcTexture", NPCData.getFightActorTexturePath(gmg.friend_id2));
-            actorImage[2].MakePixelPerfect();
+            // Slot 2 with both friends; alone, this friend fights in slot 1, as initActorData
+            // places it.
+            Util.SetUITexture(actorImage[actorCount - 1].gameObject,"NpcTexture", NPCData.getFightActorTexturePath(gmg.friend_id2));
+            actorName[actorCount - 1] = NPCData.getFightActorName(gmg.friend_id2);
+            actorImage[actorCount - 1].MakePixelPerfect();
         }
 
         // eSrem provides the enemy count. Index 0 is read unconditionally below, so at least one
@@ -2624,9 +2628,12 @@ public class FightHuiHe : MonoBehaviour {
                 }
             }
 
-            // Only the leader's stun counter is checked, and every actor's turn shows the leader's
-            // buttons.
-            if (NoAction_NUM[0] > 0) {
+            // A fallen friend keeps its slot in the order and is skipped, as dead enemies are. Only
+            // the leader's stun counter is checked, and every living actor's turn shows the
+            // leader's buttons.
+            if (actor_HP[actorIndex] < 1) {
+                Fight1extra0();
+            } else if (NoAction_NUM[0] > 0) {
                 fightTxt.text += "\n" + actorName[0] + "呆若木鸡。。";
                 Fight1extra0();
             } else {
@@ -2711,7 +2718,7 @@ public class FightHuiHe : MonoBehaviour {
         NoAction_NUM = new int[actorCount];
 
         //主角
-        actor_level[0] = 10;
+        actor_level[0] = gmg.GetGame_level();
         actor_Att[0] = int.Parse(Util.CallMethod("Game", "GetEquActorData", 1)[0].ToString());
         actor_Def[0] = int.Parse(Util.CallMethod("Game", "GetEquActorData", 5)[0].ToString());
         actor_Ski[0] = 0;

@@ -125,6 +125,7 @@ function Game.ToGamePanel(i) panel = i end
         gmg.labActorName = "Hero";
         gmg.headId = 7;
         gmg.game_menpai = 1;
+        Util.luaState.DoString("Actor[4] = 1200");
         UnityEngine.Random.InitState(3);
         FightHuiHe f = Open();
 
@@ -138,7 +139,7 @@ function Game.ToGamePanel(i) panel = i end
         Assert.Equal(new[] { 7, 13 }, new[] { f.actorImage[0].width, f.enemyImage[0].width });
         Assert.Equal("fight", gmg.GetComponent<AudioSource>().clip.name);
         Assert.Equal("4000/4000", f.lab_enemy_hp[1].text);
-        Assert.Equal(new[] { 1200f, 1000f }, new[] { Get<float[]>(f, "actor_MaxHp")[0], Get<float[]>(f, "actor_MaxMp")[0] });
+        Assert.Equal(new[] { 1200f, 1200f }, new[] { Get<float[]>(f, "actor_MaxHp")[0], Get<float[]>(f, "actor_MaxMp")[0] });
         Assert.Equal(1, Get<int[]>(f, "actorAttType")[0]);
         Assert.Equal(new[] { "初剑式", "真气外放", "百剑式", "返剑式", "破气式", "回春术", "秋风落叶" },
             f.skillBtn.Select(b => b.transform.parent.FindChild("Label").GetComponent<UILabel>().text));
@@ -169,56 +170,57 @@ function Game.ToGamePanel(i) panel = i end
         Assert.DoesNotContain("N1", f.fightTxt.text);
         Assert.False(f.btn_Atk.gameObject.activeSelf);
 
-        // Skill 1: x1.4 for 100 MP.
+        // The leader fights at the game's level, 40: every skill takes its second tier (levels 21 to 40).
+        // Skill 1: x1.6 for 130 MP.
         WaitForPlayer(f);
         Assert.Contains("第2回合", f.fightTxt.text);
         t = Get<int>(f, "cur_enemy_index");
         h0 = hp[t];
         Skill(f, 1);
-        Assert.InRange(h0 - hp[t], 72, 88);
-        Assert.Equal(900, mp[0]);
+        Assert.InRange(h0 - hp[t], 81, 99);
+        Assert.Equal(1070, mp[0]);
         Assert.False(f.SkillPanel.activeSelf);
 
-        // Skill 2: defence x1.2 for two more round starts, 100 MP.
+        // Skill 2: defence x1.4 for two more round starts, 130 MP.
         Skill(f, 2);
-        Assert.Equal(1.2f, Get<float>(f, "skill_DefBuff"));
+        Assert.Equal(1.4f, Get<float>(f, "skill_DefBuff"));
         Assert.Equal(2, Get<int>(f, "skill_DefBuff_NUM"));
-        Assert.Equal(800, mp[0]);
+        Assert.Equal(940, mp[0]);
 
-        // Skill 3: every enemy, x1.2 for 180 MP.
+        // Skill 3: every enemy, x1.4 for 210 MP.
         WaitForPlayer(f);
         float[] all = (float[])hp.Clone();
         Skill(f, 3);
-        Assert.InRange(all[0] - hp[0], 63, 77);
-        Assert.InRange(all[1] - hp[1], 63, 77);
-        Assert.Equal(620, mp[0]);
+        Assert.InRange(all[0] - hp[0], 72, 88);
+        Assert.InRange(all[1] - hp[1], 72, 88);
+        Assert.Equal(730, mp[0]);
 
-        // Skill 4: reflects for 3 rounds when the 0.2 roll succeeds; 100 MP either way; no more multiplier this round.
+        // Skill 4: reflects for 3 rounds when the 0.4 roll succeeds; 130 MP either way; no more multiplier this round.
         Skill(f, 4);
         Assert.Equal(Get<int>(f, "skill_fanShe_NUM") == 3, !f.fightTxt.text.EndsWith("学艺不精，没有成功\n"));
         Assert.Equal(0f, Get<float>(f, "skill_AtkValue"));
-        Assert.Equal(520, mp[0]);
+        Assert.Equal(600, mp[0]);
 
-        // Skill 6: heals 20% of the maximum, capped, for 150 MP.
+        // Skill 6: heals 30% of the maximum, capped, for 180 MP.
         WaitForPlayer(f);
         float[] ahp = Get<float[]>(f, "actor_HP");
         float a0 = ahp[0];
         Skill(f, 6);
-        Assert.Equal(Math.Min(1200f, a0 + 240), ahp[0]);
-        Assert.Equal(370, mp[0]);
+        Assert.Equal(Math.Min(1200f, a0 + 360), ahp[0]);
+        Assert.Equal(420, mp[0]);
 
-        // Skill 7: no roll, enemy 0 x1.4 and enemy 1 x1.2, 180 MP.
+        // Skill 7: no roll, enemy 0 x1.6 and enemy 1 x1.2, 220 MP.
         WaitForPlayer(f);
         all = (float[])hp.Clone();
         Skill(f, 7);
-        Assert.InRange(all[0] - hp[0], 72, 88);
+        Assert.InRange(all[0] - hp[0], 81, 99);
         Assert.InRange(all[1] - hp[1], 63, 77);
-        Assert.Equal(190, mp[0]);
+        Assert.Equal(200, mp[0]);
 
-        // Skill 5: enemy defence -0.2 for three rounds (150 MP); after the next round start the attack meets
+        // Skill 5: enemy defence -0.2 for three rounds (180 MP); after the next round start the attack meets
         // 500 * 0.8 = 400 defence: 120 * (1 - 400/900) * [0.9, 1.1].
         Skill(f, 5);
-        Assert.Equal(40, mp[0]);
+        Assert.Equal(20, mp[0]);
         WaitForPlayer(f);
         Assert.Equal(0.2f, Get<float>(f, "e_skill_Def_DeBuff"));
         t = Get<int>(f, "cur_enemy_index");
@@ -229,7 +231,7 @@ function Game.ToGamePanel(i) panel = i end
         // Too little MP: refused with Lua's popup, nothing spent, the panel stays; closing it brings the buttons back.
         Skill(f, 1);
         Assert.Equal("你的内力不足", TestGame.Lua("popup"));
-        Assert.Equal(40, mp[0]);
+        Assert.Equal(20, mp[0]);
         Assert.True(f.SkillPanel.activeSelf);
         Click(f.skillCloseBtn);
         Assert.True(f.btn_Atk.gameObject.activeSelf);
@@ -264,6 +266,29 @@ function Game.ToGamePanel(i) panel = i end
         Assert.Equal(0.0, TestGame.Lua("panel"));
         FrameLoop.Step();
         Assert.True(f == null);
+    }
+
+    [Fact]
+    public void AFriendFightsUnderItsNameAndIsSkippedOnceFallen()
+    {
+        GameMgrSc gmg = StartGame();
+        gmg.curNPC = 13;
+        gmg.friend_id2 = 13;   // the only friend: it takes slot 1
+        FightHuiHe f = Open();
+        Assert.Equal(2, f.actorCount);
+        Assert.Equal("玉阳子", Label(f, "Actors/frImage1/LabName"));
+        Assert.Equal(13, f.actorImage[1].width);
+
+        // Once the friend is down, every turn that shows the buttons is the leader's.
+        Get<float[]>(f, "actor_HP")[1] = 0;
+        WaitForPlayer(f);
+        Click(f.btn_Atk);   // this turn may have begun before the fall
+        for (int round = 0; round < 4; round++)
+        {
+            WaitForPlayer(f);
+            Assert.Equal(0, f.actorIndex);
+            Click(f.btn_Atk);
+        }
     }
 
     [Fact]
