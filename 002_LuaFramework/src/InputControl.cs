@@ -21,18 +21,10 @@ public class InputControl : MonoBehaviour {
 	void Update ()
     {
         // GetKeyDown is true only on the frame the key goes down, so the keys are read on every
-        // frame, not only when the count below reaches 60.
+        // frame.
         ListenInput();
         ListenInputHome();
-        index++;
-        if (index<60)
-        {
-            return;
-        }
-        index = 0;
 	}
-
-    private int index=0;
 
     void ListenInput()
     {
